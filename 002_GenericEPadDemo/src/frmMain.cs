@@ -186,8 +186,7 @@ namespace GenericEPadDemo
 
 		private void chkExclusive_CheckedChanged(object sender, EventArgs e)
 		{
-			// "1" asks for exclusive open on the next connection. "2" means the parameter is not
-			// sent.
+			// "1" asks for exclusive open on the next connection. "2" sends it turned off.
 			g_sOpenVal = (chkExclusive.Checked) ? "1" : "2";
 		}
 
@@ -226,7 +225,7 @@ namespace GenericEPadDemo
 			g_fOpened = true;
 			chkExclusive.Enabled = true;
 			chkExclusive.Checked = false;
-			// Only "1" makes the open send the exclusive parameter, so "2" leaves it unsent.
+			// "2" makes the next open send the exclusive parameter turned off.
 			g_sOpenVal = "2";
 			ClickFor_cmdOpenDevice();	//closes connection;
 		}
@@ -405,7 +404,7 @@ namespace GenericEPadDemo
 				{
 					cmdOpenDevice.Enabled = false; //note:  visual clue to user when op complete;
 
-					if (g_sOpenVal == "1") //state being tested here, not value at the moment.
+					if (g_sOpenVal != "0") //state being tested here, not value at the moment.
 					{
 						// This must be sent before OpenConnection for the exclusive mode to apply.
 						axGIIEPad1.SetDebugParam(ref g_sExclusiveCmd ,  ref g_sOpenVal);	//This will tell the engine that you want open exclusive.

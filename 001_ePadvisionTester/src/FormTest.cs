@@ -21,6 +21,57 @@ namespace ePadvisionTester
 	/// </summary>
 	public partial class FormTest : System.Windows.Forms.Form
 	{
+		private ePadvision ePadInstance;
+		// The bytes of the image chosen in picDownLoad.
+		private byte[] _imageData;
+		// The font ids behind cmb_WidgetFont's items, in the same order.
+		private int[] _fontIDs = { 1, 2, 3, 4, 5, 6, 7, 8, 9, 10 };
+		// The pen samples taken since the last Clear Ink ("x y touch"), the file they are saved to,
+		// and the LCD preview at half scale that lbl_DesktopColor shows.
+		private List<string> _signaturePoints = new List<string>();
+		private string _signatureFile;
+		private Bitmap _lcdPreview;
+		private Point _lastInkPoint;
+		private bool _inkTouching;
+
+		public FormTest()
+		{
+			InitializeComponent();
+		}
+
+		// The date the assembly's file was written; DateTime.MaxValue where it has no file.
+		private DateTime AssemblyBuildDate(Assembly ass)
+		{
+			if (ass.IsDynamic || !File.Exists(ass.Location))
+				return DateTime.MaxValue;
+			return File.GetLastWriteTime(ass.Location);
+		}
+
+		private static void FillCombo(ComboBox box, System.Collections.IEnumerable items)
+		{
+			foreach (object item in items)
+				box.Items.Add(item);
+			box.SelectedIndex = 0;
+		}
+
+		private void FormTest_Load(object sender, System.EventArgs e)
+		{
+			ePadInstance = new ePadvision();
+			ePadInstance.Widgets.WidgetEvent += new EventHandler<WidgetEventArgs>(this.ePadInstance_WidgetEvent);
+			ePadInstance.SignaturePad.PenData += new EventHandler<PenDataEventArgs>(this.ePadInstance_PenData);
+
+			// Index 0 is source 1 (flash) and index 1 is source 2 (RAM) for the font buttons.
+			FillCombo(cmb_sourceBox, new string[] { "Flash", "RAM" });
+			FillCombo(cmb_WidgetFont, _fontIDs);
+			FillCombo(cmb_WigetType, Enum.GetValues(typeof(WidgetType)));
+			FillCombo(cmb_Effect, Enum.GetValues(typeof(WidgetEffect)));
+			FillCombo(cmb_SSMode, Enum.GetValues(typeof(ScreenSaverMode)));
+			FillCombo(cmb_ReportRate, Enum.GetValues(typeof(ReportRate)));
+
+			_lcdPreview = new Bitmap(240, 136);
+			lbl_DesktopColor.Image = _lcdPreview;
+		}
+
 		// show properties of the assemblies to perform the tests
 		private NameValueCollection AssemblyAttribs(Assembly ass)
 		{
@@ -175,7 +226,7 @@ namespace ePadvisionTester
 			ColorDialog dlg = new ColorDialog();
 			dlg.ShowHelp = true;
 			dlg.AnyColor = true;
-			dlg.Color = Tag_BGColor.BackColor;
+			dlg.Color = lbl_MarkColor.BackColor;
 			if ( dlg.ShowDialog() == DialogResult.OK )
 			{ lbl_MarkColor.BackColor = dlg.Color ; }
 		}
@@ -412,10 +463,9 @@ namespace ePadvisionTester
 				
 				try 
 				{
-					// The comparison is case-sensitive, so "font.SIF" is rejected as an invalid
-					// name. A file with no extension makes Substring(1) throw, and that lands in
-					// the general catch below.
-					if ( Path.GetExtension(fileDlg.FileName).Substring(1) == "sif" ) 
+					// The comparison ignores case, so the "*.SIF" files the dialog lists are
+					// taken. A file with no extension is an invalid name.
+					if ( string.Equals(Path.GetExtension(fileDlg.FileName), ".sif", StringComparison.OrdinalIgnoreCase) ) 
 					{
                         // Combo index 0 maps to source 1 (flash) and index 1 maps to source 2
                         // (RAM). The same value is passed to DownloadSIF as the byte source.
@@ -505,7 +555,7 @@ namespace ePadvisionTester
 					{
 						Application.DoEvents();
 						Cursor.Current = Cursors.WaitCursor;
-						if ( Path.GetExtension(fileDlg.FileName).Substring(1) == "sif" ) 
+						if ( string.Equals(Path.GetExtension(fileDlg.FileName), ".sif", StringComparison.OrdinalIgnoreCase) ) 
 						{ this.ePadInstance.SIFonts.DeleteSIF(fileDlg.FileName, (byte)(fileSource+1));	}
 						Cursor.Current = Cursors.Default;
 					}
@@ -536,7 +586,7 @@ namespace ePadvisionTester
 				Cursor.Current = Cursors.WaitCursor;
 				try 
 				{
-					if ( Path.GetExtension(fileDlg.FileName).Substring(1) == "sif" ) 
+					if ( string.Equals(Path.GetExtension(fileDlg.FileName), ".sif", StringComparison.OrdinalIgnoreCase) ) 
 					{
 						// The value is shifted by one below, so flash is sent as 1 and RAM as 2,
 						// matching the other font buttons.
@@ -568,6 +618,648 @@ namespace ePadvisionTester
 					fontIndx, fileDlg.SafeFileName), "ePad-vision Tester"); }
 				Cursor.Current = Cursors.Default;
 			}
+		}
+
+		private void btOpen_Click(object sender, System.EventArgs e)
+		{
+			try 
+			{
+				ePadInstance.Open();
+				btn_GetDevice_Click(sender, e);
+			}
+			catch (ePadException epe)
+			{ MessageBox.Show(epe.Message,"ePad-visionTester"); }
+		}
+
+		private void btClose_Click(object sender, System.EventArgs e)
+		{
+			ePadInstance.Close();
+			txtDeviceCount.Text = "";
+			txtDeviceIndex.Text = "";
+		}
+
+		// Fills Dev. Count and Dev. Index
+		private void btn_GetDevice_Click(object sender, System.EventArgs e)
+		{
+			try 
+			{
+				txtDeviceCount.Text = ePadInstance.DeviceCount.ToString();
+				txtDeviceIndex.Text = ePadInstance.DeviceIndex.ToString();
+			}
+			catch (ePadException epe)
+			{ MessageBox.Show(epe.Message,"ePad-visionTester"); }
+		}
+
+		private void txtDeviceCount_DoubleClick(object sender, System.EventArgs e)
+		{
+			try { MessageBox.Show("Device count: " + ePadInstance.DeviceCount, "ePad-visionTester"); }
+			catch (ePadException epe)
+			{ MessageBox.Show(epe.Message,"ePad-visionTester"); }
+		}
+
+		private void txtDeviceIndex_DoubleClick(object sender, System.EventArgs e)
+		{
+			try { MessageBox.Show("Device index: " + ePadInstance.DeviceIndex, "ePad-visionTester"); }
+			catch (ePadException epe)
+			{ MessageBox.Show(epe.Message,"ePad-visionTester"); }
+		}
+
+		private void btn_GetSerialNumber_Click(object sender, System.EventArgs e)
+		{
+			try { MessageBox.Show(ePadInstance.SerialNumber, "ePad-visionTester"); }
+			catch (ePadException epe)
+			{ MessageBox.Show(epe.Message,"ePad-visionTester"); }
+		}
+
+		private void btn_GetFWInfo_Click(object sender, System.EventArgs e)
+		{
+			try { MessageBox.Show(ePadInstance.FirmwareInfo, "ePad-visionTester"); }
+			catch (ePadException epe)
+			{ MessageBox.Show(epe.Message,"ePad-visionTester"); }
+		}
+
+		private void btn_GetPadInfo_Click(object sender, System.EventArgs e)
+		{
+			try { MessageBox.Show(ePadInstance.PadInfo, "ePad-visionTester"); }
+			catch (ePadException epe)
+			{ MessageBox.Show(epe.Message,"ePad-visionTester"); }
+		}
+
+		private void btn_LCDPixels_Click(object sender, System.EventArgs e)
+		{
+			try 
+			{
+				Size pixels = ePadInstance.LCDPixels;
+				MessageBox.Show(string.Format("LCD pixels: {0} x {1}", pixels.Width, pixels.Height), "ePad-visionTester");
+			}
+			catch (ePadException epe)
+			{ MessageBox.Show(epe.Message,"ePad-visionTester"); }
+		}
+
+		private void btn_GetSigantureDataRange_Click(object sender, System.EventArgs e)
+		{
+			try { MessageBox.Show(ePadInstance.SignatureDataRange.ToString(), "ePad-visionTester"); }
+			catch (ePadException epe)
+			{ MessageBox.Show(epe.Message,"ePad-visionTester"); }
+		}
+
+		private void btn_FSAvailableSpace_Click(object sender, System.EventArgs e)
+		{
+			try 
+			{
+				MessageBox.Show(string.Format("Flash: {0} KB, RAM: {1} KB available", 
+					ePadInstance.AvailableStorageSpace, ePadInstance.AvailableRAMSpace), "ePad-visionTester");
+			}
+			catch (ePadException epe)
+			{ MessageBox.Show(epe.Message,"ePad-visionTester"); }
+		}
+
+		private void btn_ShowConfigurationDialog_Click(object sender, System.EventArgs e)
+		{
+			try { ePadInstance.ShowConfigurationDialog(); }
+			catch (ePadException epe)
+			{ MessageBox.Show(epe.Message,"ePad-visionTester"); }
+		}
+
+		// Clears the device's volatile state; the connection stays open.
+		private void btn_Reset_Click(object sender, System.EventArgs e)
+		{
+			try { ePadInstance.Reset(); }
+			catch (ePadException epe)
+			{ MessageBox.Show(epe.Message,"ePad-visionTester"); }
+		}
+
+		// The device restarts with its saved settings and the connection is closed.
+		private void btReboot_Click(object sender, System.EventArgs e)
+		{
+			try 
+			{
+				ePadInstance.Reboot();
+				txtDeviceCount.Text = "";
+				txtDeviceIndex.Text = "";
+			}
+			catch (ePadException epe)
+			{ MessageBox.Show(epe.Message,"ePad-visionTester"); }
+		}
+
+		private void btn_SaveSettings_Click(object sender, System.EventArgs e)
+		{
+			try { ePadInstance.SaveSettings(); }
+			catch (ePadException epe)
+			{ MessageBox.Show(epe.Message,"ePad-visionTester"); }
+		}
+
+		// Each checked item of Defaults goes back to its factory value; Factory Default takes all.
+		private void btn_SetDefault_Click(object sender, System.EventArgs e)
+		{
+			DefaultItems items = this.chk_FactoryDefault.Checked ? DefaultItems.All : 0;
+			if (this.chk_SysCal.Checked) items |= DefaultItems.SystemCalibration;
+			if (this.chk_ReportRate.Checked) items |= DefaultItems.ReportRate;
+			if (this.chk_InkRegion.Checked) items |= DefaultItems.InkRegion;
+			if (this.chk_BackLigh.Checked) items |= DefaultItems.BackLight;
+			if (this.chk_DesktopColors.Checked) items |= DefaultItems.DesktopColors;
+			try { ePadInstance.SetDefault(items); }
+			catch (ePadException epe)
+			{ MessageBox.Show(epe.Message,"ePad-visionTester"); }
+		}
+
+		private void btn_SetFWUpgrade_Click(object sender, System.EventArgs e)
+		{
+			try { ePadInstance.SetFirmwareUpgrade(this.chk_FWUpgradeOn.Checked, this.txt_FWUpgradePW.Text); }
+			catch (ePadException epe)
+			{ MessageBox.Show(epe.Message,"ePad-visionTester"); }
+		}
+
+		// Clears the files stored in the device
+		private void btn_FSReset_Click(object sender, System.EventArgs e)
+		{
+			try { ePadInstance.ResetFileSystem(this.txt_FWUpgradePW.Text); }
+			catch (ePadException epe)
+			{ MessageBox.Show(epe.Message,"ePad-visionTester"); }
+		}
+
+		private void btn_Calibration_Click(object sender, System.EventArgs e)
+		{
+			try { ePadInstance.StartCalibration(); }
+			catch (ePadException epe)
+			{ MessageBox.Show(epe.Message,"ePad-visionTester"); }
+		}
+
+		private void btn_CancelCalibration_Click(object sender, System.EventArgs e)
+		{
+			try { ePadInstance.CancelCalibration(); }
+			catch (ePadException epe)
+			{ MessageBox.Show(epe.Message,"ePad-visionTester"); }
+		}
+
+		private void btn_SetNormalMode_Click(object sender, System.EventArgs e)
+		{
+			try { ePadInstance.SetNormalMode(); }
+			catch (ePadException epe)
+			{ MessageBox.Show(epe.Message,"ePad-visionTester"); }
+		}
+
+		private void label2_Click(object sender, System.EventArgs e)
+		{
+
+		}
+
+		private void label15_Click(object sender, System.EventArgs e)
+		{
+
+		}
+
+		private void txt_WidgetData_TextChanged(object sender, System.EventArgs e)
+		{
+
+		}
+
+		private void num_DrawImageHeight_ValueChanged(object sender, System.EventArgs e)
+		{
+
+		}
+
+		private void num_DrawImageY_ValueChanged(object sender, System.EventArgs e)
+		{
+
+		}
+
+		private void cmb_WigetType_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+
+		}
+
+		private void cmb_SSMode_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+
+		}
+
+		private void lst_SSFileName_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+
+		}
+
+		// A colour dialog on the label's own colour; OK makes the chosen colour the label's.
+		private bool PickColor(Label label)
+		{
+			ColorDialog dlg = new ColorDialog();
+			dlg.ShowHelp = true;
+			dlg.AnyColor = true;
+			dlg.Color = label.BackColor;
+			if ( dlg.ShowDialog() != DialogResult.OK )
+				return false;
+			label.BackColor = dlg.Color;
+			return true;
+		}
+
+		private void Tag_FGColor_Click(object sender, System.EventArgs e)
+		{ PickColor(Tag_FGColor); }
+
+		private void Tag_BGColor_Click(object sender, System.EventArgs e)
+		{ PickColor(Tag_BGColor); }
+
+		private void lbl_InkColor_Click(object sender, System.EventArgs e)
+		{ PickColor(lbl_InkColor); }
+
+		private void btnWidget_Click(object sender, System.EventArgs e)
+		{
+			try 
+			{
+				LCDPixelRange range = new LCDPixelRange((short)this.num_WidgetOrgPointX.Value, (short)this.num_WidetOrgPointY.Value,
+					(short)this.num_WidgetSizeWidth.Value, (short)this.num_WidgetSizeHeight.Value);
+				ePadInstance.Widgets.CreateWidget((int)this.num_WidgetID.Value, (WidgetType)this.cmb_WigetType.SelectedItem,
+					(int)this.num_Group.Value, _fontIDs[this.cmb_WidgetFont.SelectedIndex], this.txt_Text.Text,
+					this.Tag_BGColor.BackColor, this.Tag_FGColor.BackColor, (WidgetEffect)this.cmb_Effect.SelectedItem, range);
+			}
+			catch (ePadException epe)
+			{ MessageBox.Show(epe.Message,"ePad-vision Tester"); }
+		}
+
+		private void btnDeleteWidget_Click(object sender, System.EventArgs e)
+		{
+			try { ePadInstance.Widgets.DeleteWidget((int)this.num_WidgetID.Value); }
+			catch (ePadException epe)
+			{ MessageBox.Show(epe.Message,"ePad-vision Tester"); }
+		}
+
+		private void btn_Move_Click(object sender, System.EventArgs e)
+		{
+			try 
+			{
+				ePadInstance.Widgets.MoveWidget((int)this.num_WidgetID.Value, 
+					(short)this.num_WidgetOrgPointX.Value, (short)this.num_WidetOrgPointY.Value);
+			}
+			catch (ePadException epe)
+			{ MessageBox.Show(epe.Message,"ePad-vision Tester"); }
+		}
+
+		private void btn_Text_Click(object sender, System.EventArgs e)
+		{
+			try { ePadInstance.Widgets.SetWidgetText((int)this.num_WidgetID.Value, this.txt_Text.Text); }
+			catch (ePadException epe)
+			{ MessageBox.Show(epe.Message,"ePad-vision Tester"); }
+		}
+
+		private void btn_ShowWidget_Click(object sender, System.EventArgs e)
+		{
+			try { ePadInstance.Widgets.ShowWidget((int)this.num_WidgetID.Value, this.chk_Checked.Checked); }
+			catch (ePadException epe)
+			{ MessageBox.Show(epe.Message,"ePad-vision Tester"); }
+		}
+
+		private void btn_EnableWidget_Click(object sender, System.EventArgs e)
+		{
+			try { ePadInstance.Widgets.EnableWidget((int)this.num_WidgetID.Value, this.chk_Checked.Checked); }
+			catch (ePadException epe)
+			{ MessageBox.Show(epe.Message,"ePad-vision Tester"); }
+		}
+
+		private void btn_SetWidgetChecked_Click(object sender, System.EventArgs e)
+		{
+			try { ePadInstance.Widgets.SetWidgetChecked((int)this.num_WidgetID.Value, this.chk_Checked.Checked); }
+			catch (ePadException epe)
+			{ MessageBox.Show(epe.Message,"ePad-vision Tester"); }
+		}
+
+		private void btn_DeleteAllWidgets_Click(object sender, System.EventArgs e)
+		{
+			try { ePadInstance.Widgets.RemoveAllWidgets(); }
+			catch (ePadException epe)
+			{ MessageBox.Show(epe.Message,"ePad-vision Tester"); }
+		}
+
+		// One line per widget event: the widget's ID and what happened.
+		private void ePadInstance_WidgetEvent(object sender, WidgetEventArgs e)
+		{
+			string what = "pressed";
+			if (e.Type == WidgetType.CheckBox)
+				what = e.Checked ? "checked" : "unchecked";
+			txt_WidgetData.AppendText(string.Format("Widget {0}: {1}\r\n", e.Id, what));
+		}
+
+		private void btn_LoadXML4WdigetLayout_Click(object sender, System.EventArgs e)
+		{
+			OpenFileDialog fileDlg = new OpenFileDialog();
+			fileDlg.Filter = "XML Files (*.xml)|*.xml|All files (*.*)|*.*";
+			if (fileDlg.ShowDialog() == DialogResult.OK)
+				this.txt_WidgetLayout.Text = File.ReadAllText(fileDlg.FileName);
+		}
+
+		private void btn_LoadWidgetLayout_Click(object sender, System.EventArgs e)
+		{
+			try { ePadInstance.Widgets.LoadWidgetLayout(this.txt_WidgetLayout.Text); }
+			catch (ePadException epadExcp)
+			{
+				int errID = System.Runtime.InteropServices.Marshal.GetHRForException(epadExcp);
+				if( errID == unchecked((int)0x80000200) )
+					MessageBox.Show( string.Format("ePadException invalid xml format"), "ePad-vision Tester");
+				else
+					MessageBox.Show( epadExcp.Message, "ePad-vision Tester");
+			}
+			catch (XmlException)
+			{ MessageBox.Show( "XML document error", "ePad-vision Tester");}
+		}
+
+		// The region, size and scale of image drawing
+		private LCDPixelRange ImageRange()
+		{
+			return new LCDPixelRange((short)this.num_BKImageX.Value, (short)this.num_BKImageY.Value,
+				(short)this.num_DrawImageWidth.Value, (short)this.num_DrawImageHeight.Value);
+		}
+
+		private void picDownLoad_Click(object sender, System.EventArgs e)
+		{
+			OpenFileDialog fileDlg = new OpenFileDialog();
+			fileDlg.Filter = "Image Files (*.bmp;*.jpg;*.gif;*.png)|*.bmp;*.jpg;*.gif;*.png|All files (*.*)|*.*";
+			if (fileDlg.ShowDialog() == DialogResult.OK)
+			{
+				_imageData = File.ReadAllBytes(fileDlg.FileName);
+				// Data that is no image stays chosen, so the device's answer to it can be seen.
+				try { picDownLoad.Image = Image.FromStream(new MemoryStream(_imageData)); }
+				catch (ArgumentException) { picDownLoad.Image = null; }
+			}
+		}
+
+		private void btn_DrawImage_Click(object sender, System.EventArgs e)
+		{
+			if( _imageData != null )
+			{
+				try { ePadInstance.SignaturePad.DrawImage(ImageRange(), _imageData); }
+				catch (ePadException epe)
+				{ MessageBox.Show(epe.Message,"ePad-visionTester"); }
+			}
+		}
+
+		private void btn_setBKImage_Click(object sender, System.EventArgs e)
+		{
+			if( _imageData != null )
+			{
+				try { ePadInstance.SignaturePad.SetBackgroundImage(ImageRange(), _imageData); }
+				catch (ePadException epe)
+				{ MessageBox.Show(epe.Message,"ePad-visionTester"); }
+			}
+		}
+
+		private void btn_BKImageEnable_Click(object sender, System.EventArgs e)
+		{
+			try { ePadInstance.SignaturePad.EnableBackgroundImage = this.chk_BKImageEnble.Checked; }
+			catch (ePadException epe)
+			{ MessageBox.Show(epe.Message,"ePad-visionTester"); }
+		}
+
+		private void btn_InkSet_Click(object sender, System.EventArgs e)
+		{
+			try 
+			{
+				SignaturePad pad = ePadInstance.SignaturePad;
+				pad.InkEnabled = this.chk_InkEnable.Checked;
+				pad.InkTrail = this.chk_InkTail.Checked;
+				pad.InkRegion = new LCDPixelRange((short)this.num_InkOrgX.Value, (short)this.num_InkOrgY.Value,
+					(short)this.num_InkWidth.Value, (short)this.num_InkHeight.Value);
+				pad.PenWidth = (int)this.num_InkPenWidth.Value;
+				pad.AutoErase = (int)this.num_AutoErase.Value;
+				pad.InkColor = this.lbl_InkColor.BackColor;
+				pad.WatermarkColor = this.lbl_MarkColor.BackColor;
+				ePadInstance.BackLight = (int)this.num_BackLightLevel.Value;
+				ePadInstance.ReportRate = (ReportRate)this.cmb_ReportRate.SelectedItem;
+			}
+			catch (ePadException epe)
+			{ MessageBox.Show(epe.Message,"ePad-visionTester"); }
+		}
+
+		private void btn_InkGet_Click(object sender, System.EventArgs e)
+		{
+			try 
+			{
+				SignaturePad pad = ePadInstance.SignaturePad;
+				this.chk_InkEnable.Checked = pad.InkEnabled;
+				this.chk_InkTail.Checked = pad.InkTrail;
+				LCDPixelRange region = pad.InkRegion;
+				this.num_InkOrgX.Value = region.X;
+				this.num_InkOrgY.Value = region.Y;
+				this.num_InkWidth.Value = region.Width;
+				this.num_InkHeight.Value = region.Height;
+				this.num_InkPenWidth.Value = pad.PenWidth;
+				this.num_AutoErase.Value = pad.AutoErase;
+				this.lbl_InkColor.BackColor = pad.InkColor;
+				this.lbl_MarkColor.BackColor = pad.WatermarkColor;
+				this.num_BackLightLevel.Value = ePadInstance.BackLight;
+				this.cmb_ReportRate.SelectedItem = ePadInstance.ReportRate;
+			}
+			catch (ePadException epe)
+			{ MessageBox.Show(epe.Message,"ePad-visionTester"); }
+		}
+
+		private void btn_ClearInkRegion_Click(object sender, System.EventArgs e)
+		{
+			try 
+			{
+				ePadInstance.SignaturePad.ClearInk();
+				_signaturePoints.Clear();
+				using (Graphics g = Graphics.FromImage(_lcdPreview))
+					g.Clear(Color.Transparent);
+				lbl_DesktopColor.Invalidate();
+			}
+			catch (ePadException epe)
+			{ MessageBox.Show(epe.Message,"ePad-visionTester"); }
+		}
+
+		// A pen sample from the ink region: its point is shown, and strokes are drawn on the LCD
+		// preview at half scale.
+		private void ePadInstance_PenData(object sender, PenDataEventArgs e)
+		{
+			lbl_SignaturePoint.Text = string.Format("X: {0}, Y: {1}", e.X, e.Y);
+			_signaturePoints.Add(string.Format("{0} {1} {2}", e.X, e.Y, e.Touch ? 1 : 0));
+			Point point = new Point(e.X / 2, e.Y / 2);
+			if (e.Touch)
+			{
+				using (Graphics g = Graphics.FromImage(_lcdPreview))
+				using (Pen pen = new Pen(ePadInstance.SignaturePad.InkColor))
+					g.DrawLine(pen, _inkTouching ? _lastInkPoint : point, point);
+				lbl_DesktopColor.Invalidate();
+			}
+			_inkTouching = e.Touch;
+			_lastInkPoint = point;
+		}
+
+		private void toolStripMenuItem_SpecifyFile_Click(object sender, System.EventArgs e)
+		{
+			SaveFileDialog myDialog = new SaveFileDialog();
+			myDialog.Title = "Signature Data File";
+			myDialog.Filter = "Text Files (*.txt)|*.txt|All files (*.*)|*.*";
+			if (myDialog.ShowDialog() == DialogResult.OK)
+				_signatureFile = myDialog.FileName;
+		}
+
+		// One point per line, "x y touch", since the last Clear Ink
+		private void toolStripMenuItem_SignaturSave_Click(object sender, System.EventArgs e)
+		{
+			if (_signatureFile == null)
+			{
+				MessageBox.Show("Please specify the data file first", "ePad-visionTester");
+				return;
+			}
+			try
+			{
+				File.WriteAllLines(_signatureFile, _signaturePoints.ToArray());
+				MessageBox.Show("Done", "ePad-visionTester:SignatureSave");
+			}
+			catch (Exception exp)
+			{ MessageBox.Show(exp.Message, "ePad-visionTester"); }
+		}
+
+		private void toolStripMenuItem_LCDBackgroundColor_Click(object sender, System.EventArgs e)
+		{
+			Color old = lbl_DesktopColor.BackColor;
+			if (PickColor(lbl_DesktopColor))
+			{
+				try { ePadInstance.DesktopColor = lbl_DesktopColor.BackColor; }
+				catch (ePadException epe)
+				{
+					lbl_DesktopColor.BackColor = old;
+					MessageBox.Show(epe.Message,"ePad-visionTester");
+				}
+			}
+		}
+
+		// Reads the one device setting behind a control of the popup menu into that control.
+		private void GetValue(Control control)
+		{
+			ScreenSaver ss = ePadInstance.ScreenSaver;
+			if (control == chk_SSEnable) chk_SSEnable.Checked = ss.Enabled;
+			else if (control == num_SSTimeout) num_SSTimeout.Value = ss.Timeout;
+			else if (control == num_SSInterval) num_SSInterval.Value = ss.Interval;
+			else if (control == cmb_SSMode) cmb_SSMode.SelectedItem = ss.Mode;
+			else if (control == chk_SSStandAlone) chk_SSStandAlone.Checked = ss.StandAlone;
+			else if (control == chk_Unicode) chk_Unicode.Checked = ePadInstance.Widgets.Unicode;
+		}
+
+		// Writes a control of the popup menu to its one device setting.
+		private void SetValue(Control control)
+		{
+			ScreenSaver ss = ePadInstance.ScreenSaver;
+			if (control == chk_SSEnable) ss.Enabled = chk_SSEnable.Checked;
+			else if (control == num_SSTimeout) ss.Timeout = (int)num_SSTimeout.Value;
+			else if (control == num_SSInterval) ss.Interval = (int)num_SSInterval.Value;
+			else if (control == cmb_SSMode) ss.Mode = (ScreenSaverMode)cmb_SSMode.SelectedItem;
+			else if (control == chk_SSStandAlone) ss.StandAlone = chk_SSStandAlone.Checked;
+			else if (control == chk_Unicode) ePadInstance.Widgets.Unicode = chk_Unicode.Checked;
+		}
+
+		private Control[] ScreenSaverControls()
+		{
+			return new Control[] { chk_SSEnable, num_SSTimeout, num_SSInterval, cmb_SSMode, chk_SSStandAlone };
+		}
+
+		// Get Value
+		private void toolStripMenuItem1_Click(object sender, System.EventArgs e)
+		{
+			try { GetValue(contextMenuStrip1.SourceControl); }
+			catch (ePadException epe)
+			{ MessageBox.Show(epe.Message,"ePad-visionTester"); }
+		}
+
+		// Set Value
+		private void toolStripMenuItem2_Click(object sender, System.EventArgs e)
+		{
+			try { SetValue(contextMenuStrip1.SourceControl); }
+			catch (ePadException epe)
+			{ MessageBox.Show(epe.Message,"ePad-visionTester"); }
+		}
+
+		private void FillScreenSaverProperties()
+		{
+			foreach (Control control in ScreenSaverControls())
+				GetValue(control);
+			FillScreenSaverImages();
+		}
+
+		private void FillScreenSaverImages()
+		{
+			lst_SSFileName.Items.Clear();
+			lst_SSFileName.Items.AddRange(ePadInstance.ScreenSaver.ImageNames);
+		}
+
+		// The settings in the form are stored in nonvolatile memory, so they survive a reboot.
+		private void btn_SSStoreSettings_Click(object sender, System.EventArgs e)
+		{
+			try 
+			{
+				foreach (Control control in ScreenSaverControls())
+					SetValue(control);
+				ePadInstance.ScreenSaver.StoreSettings(Repository.NonVolatileMemory);
+			}
+			catch (ePadException epe)
+			{ MessageBox.Show(epe.Message,"ePad-visionTester"); }
+		}
+
+		private void btn_SSReset_Click(object sender, System.EventArgs e)
+		{
+			try 
+			{
+				ePadInstance.ScreenSaver.Reset();
+				FillScreenSaverProperties();
+			}
+			catch (ePadException epe)
+			{ MessageBox.Show(epe.Message,"ePad-visionTester"); }
+		}
+
+		private void btn_StopScreenSaver_Click(object sender, System.EventArgs e)
+		{
+			try { ePadInstance.ScreenSaver.Stop(); }
+			catch (ePadException epe)
+			{ MessageBox.Show(epe.Message,"ePad-visionTester"); }
+		}
+
+		private void btn_ResumeScreenSaver_Click(object sender, System.EventArgs e)
+		{
+			try { ePadInstance.ScreenSaver.Resume(); }
+			catch (ePadException epe)
+			{ MessageBox.Show(epe.Message,"ePad-visionTester"); }
+		}
+
+		private void btn_IsSSRunning_Click(object sender, System.EventArgs e)
+		{
+			try { MessageBox.Show("Screensaver running: " + ePadInstance.ScreenSaver.IsRunning, "ePad-visionTester"); }
+			catch (ePadException epe)
+			{ MessageBox.Show(epe.Message,"ePad-visionTester"); }
+		}
+
+		private void btn_SSAddImage_Click(object sender, System.EventArgs e)
+		{
+			OpenFileDialog fileDlg = new OpenFileDialog();
+			fileDlg.Filter = "Image Files (*.bmp;*.jpg;*.gif;*.png)|*.bmp;*.jpg;*.gif;*.png|All files (*.*)|*.*";
+			if (fileDlg.ShowDialog() == DialogResult.OK)
+			{
+				try 
+				{
+					ePadInstance.ScreenSaver.AddImage(fileDlg.FileName);
+					FillScreenSaverImages();
+				}
+				catch (ePadException epe)
+				{ MessageBox.Show(epe.Message,"ePad-visionTester"); }
+			}
+		}
+
+		private void btn_SSDeletImage_Click(object sender, System.EventArgs e)
+		{
+			if (lst_SSFileName.SelectedItem != null)
+			{
+				try 
+				{
+					ePadInstance.ScreenSaver.DeleteImage((string)lst_SSFileName.SelectedItem);
+					FillScreenSaverImages();
+				}
+				catch (ePadException epe)
+				{ MessageBox.Show(epe.Message,"ePad-visionTester"); }
+			}
+		}
+
+		private void btn_PreViewSSImage_Click(object sender, System.EventArgs e)
+		{
+			try { pic_SS.Image = ePadInstance.ScreenSaver.GetImage((int)this.num_PreviewImage.Value); }
+			catch (ePadException epe)
+			{ MessageBox.Show(epe.Message,"ePad-visionTester"); }
 		}
 
 		/// <summary>

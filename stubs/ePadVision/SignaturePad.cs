@@ -1,0 +1,156 @@
+// Stand-in for the LCD pad SDK's signature part: images on the LCD, the ink region and the pen.
+using System;
+using System.Drawing;
+using System.IO;
+using Garvoria.ePad.ePadCore;
+using Garvoria.ePad.ePadVision;
+using Stubs;
+
+namespace Garvoria.ePad.Services
+{
+	public class SignaturePad
+	{
+		private readonly ePadvision _pad;
+		private byte[] _background, _customized;
+		private bool _backgroundEnabled, _customizedEnabled;
+		private Guid _customizedID;
+
+		// Each pen sample inside the enabled ink region, in LCD pixels.
+		public event EventHandler<PenDataEventArgs> PenData;
+
+		internal SignaturePad(ePadvision pad) { _pad = pad; }
+
+		internal static void CheckImage(byte[] image)
+		{
+			try
+			{
+				using (Image.FromStream(new MemoryStream(image))) { }
+			}
+			catch (Exception)
+			{
+				throw new ePadException(ePadException.NotAnImage, "The data is not an image.");
+			}
+		}
+
+		private void CheckImage(LCDPixelRange range, byte[] image)
+		{
+			_pad.CheckOpen();
+			ePadvision.CheckFits(range);
+			CheckImage(image);
+		}
+
+		// Draws the image on the LCD; the pad keeps nothing of it.
+		public void DrawImage(LCDPixelRange range, byte[] image)
+		{
+			CheckImage(range, image);
+		}
+
+		public void SetBackgroundImage(LCDPixelRange range, byte[] image)
+		{
+			CheckImage(range, image);
+			_pad.CheckSpace(1, image.Length - (_background == null ? 0 : _background.Length));
+			_background = (byte[])image.Clone();
+		}
+
+		public bool EnableBackgroundImage
+		{
+			get { _pad.CheckOpen(); return _backgroundEnabled; }
+			set { _pad.CheckOpen(); _backgroundEnabled = value; }
+		}
+
+		public void SetCustomizedBackgroundImage(Guid id, LCDPixelRange range, byte[] image)
+		{
+			CheckImage(range, image);
+			_pad.CheckSpace(1, image.Length - (_customized == null ? 0 : _customized.Length));
+			_customized = (byte[])image.Clone();
+			_customizedID = id;
+		}
+
+		public bool EnableCustomizedBackgroundImage
+		{
+			get { _pad.CheckOpen(); return _customizedEnabled; }
+			set { _pad.CheckOpen(); _customizedEnabled = value; }
+		}
+
+		public Guid CustomizedBackgroundImageID { get { _pad.CheckOpen(); return _customizedID; } }
+
+		internal long ImageBytes
+		{
+			get { return (_background == null ? 0 : _background.Length) + (_customized == null ? 0 : _customized.Length); }
+		}
+
+		internal void ClearImages()
+		{
+			_background = _customized = null;
+			_backgroundEnabled = _customizedEnabled = false;
+			_customizedID = Guid.Empty;
+		}
+
+		public bool InkEnabled
+		{
+			get { _pad.CheckOpen(); return _pad.Current.InkEnabled; }
+			set { _pad.CheckOpen(); _pad.Current.InkEnabled = value; }
+		}
+
+		public bool InkTrail
+		{
+			get { _pad.CheckOpen(); return _pad.Current.InkTrail; }
+			set { _pad.CheckOpen(); _pad.Current.InkTrail = value; }
+		}
+
+		public LCDPixelRange InkRegion
+		{
+			get
+			{
+				_pad.CheckOpen();
+				LCDPixelRange r = _pad.Current.InkRegion;
+				return new LCDPixelRange(r.X, r.Y, r.Width, r.Height);
+			}
+			set
+			{
+				_pad.CheckOpen();
+				ePadvision.CheckFits(value);
+				_pad.Current.InkRegion = new LCDPixelRange(value.X, value.Y, value.Width, value.Height);
+			}
+		}
+
+		public int PenWidth
+		{
+			get { _pad.CheckOpen(); return _pad.Current.PenWidth; }
+			set { _pad.CheckOpen(); _pad.Current.PenWidth = value; }
+		}
+
+		// Seconds after the last stroke before the ink is erased; 0 keeps it.
+		public int AutoErase
+		{
+			get { _pad.CheckOpen(); return _pad.Current.AutoErase; }
+			set { _pad.CheckOpen(); _pad.Current.AutoErase = value; }
+		}
+
+		public Color InkColor
+		{
+			get { _pad.CheckOpen(); return _pad.Current.InkColor; }
+			set { _pad.CheckOpen(); _pad.Current.InkColor = value; }
+		}
+
+		public Color WatermarkColor
+		{
+			get { _pad.CheckOpen(); return _pad.Current.WatermarkColor; }
+			set { _pad.CheckOpen(); _pad.Current.WatermarkColor = value; }
+		}
+
+		// The stand-in has no LCD whose ink could be wiped.
+		public void ClearInk()
+		{
+			_pad.CheckOpen();
+		}
+
+		internal void PenSample(PenSample s)
+		{
+			Settings c = _pad.Current;
+			LCDPixelRange r = c.InkRegion;
+			if (c.InkEnabled && PenData != null && s.X >= r.X && s.X < r.X + r.Width && s.Y >= r.Y && s.Y < r.Y + r.Height)
+				PenData(this, new PenDataEventArgs(s.X, s.Y, s.Touch));
+		}
+	}
+}

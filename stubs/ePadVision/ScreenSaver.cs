@@ -21,34 +21,34 @@ namespace Garvoria.ePad.Services
 
 		public bool Enabled
 		{
-			get { _pad.CheckOpen(); return _pad.Current.SSEnabled; }
-			set { _pad.CheckOpen(); _pad.Current.SSEnabled = value; }
+			get { return _pad.CurrentSettings.SSEnabled; }
+			set { _pad.CurrentSettings.SSEnabled = value; }
 		}
 
 		// Seconds without the pen before the screen saver starts.
 		public int Timeout
 		{
-			get { _pad.CheckOpen(); return _pad.Current.SSTimeout; }
-			set { _pad.CheckOpen(); _pad.Current.SSTimeout = value; }
+			get { return _pad.CurrentSettings.SSTimeout; }
+			set { _pad.CurrentSettings.SSTimeout = value; }
 		}
 
 		// Seconds each image is shown.
 		public int Interval
 		{
-			get { _pad.CheckOpen(); return _pad.Current.SSInterval; }
-			set { _pad.CheckOpen(); _pad.Current.SSInterval = value; }
+			get { return _pad.CurrentSettings.SSInterval; }
+			set { _pad.CurrentSettings.SSInterval = value; }
 		}
 
 		public ScreenSaverMode Mode
 		{
-			get { _pad.CheckOpen(); return _pad.Current.SSMode; }
-			set { _pad.CheckOpen(); _pad.Current.SSMode = value; }
+			get { return _pad.CurrentSettings.SSMode; }
+			set { _pad.CurrentSettings.SSMode = value; }
 		}
 
 		public bool StandAlone
 		{
-			get { _pad.CheckOpen(); return _pad.Current.SSStandAlone; }
-			set { _pad.CheckOpen(); _pad.Current.SSStandAlone = value; }
+			get { return _pad.CurrentSettings.SSStandAlone; }
+			set { _pad.CurrentSettings.SSStandAlone = value; }
 		}
 
 		private static void Copy(Settings from, Settings to)

@@ -88,14 +88,14 @@ namespace Garvoria.ePad.Services
 
 		public bool InkEnabled
 		{
-			get { _pad.CheckOpen(); return _pad.Current.InkEnabled; }
-			set { _pad.CheckOpen(); _pad.Current.InkEnabled = value; }
+			get { return _pad.CurrentSettings.InkEnabled; }
+			set { _pad.CurrentSettings.InkEnabled = value; }
 		}
 
 		public bool InkTrail
 		{
-			get { _pad.CheckOpen(); return _pad.Current.InkTrail; }
-			set { _pad.CheckOpen(); _pad.Current.InkTrail = value; }
+			get { return _pad.CurrentSettings.InkTrail; }
+			set { _pad.CurrentSettings.InkTrail = value; }
 		}
 
 		public LCDPixelRange InkRegion
@@ -116,27 +116,27 @@ namespace Garvoria.ePad.Services
 
 		public int PenWidth
 		{
-			get { _pad.CheckOpen(); return _pad.Current.PenWidth; }
-			set { _pad.CheckOpen(); _pad.Current.PenWidth = value; }
+			get { return _pad.CurrentSettings.PenWidth; }
+			set { _pad.CurrentSettings.PenWidth = value; }
 		}
 
 		// Seconds after the last stroke before the ink is erased; 0 keeps it.
 		public int AutoErase
 		{
-			get { _pad.CheckOpen(); return _pad.Current.AutoErase; }
-			set { _pad.CheckOpen(); _pad.Current.AutoErase = value; }
+			get { return _pad.CurrentSettings.AutoErase; }
+			set { _pad.CurrentSettings.AutoErase = value; }
 		}
 
 		public Color InkColor
 		{
-			get { _pad.CheckOpen(); return _pad.Current.InkColor; }
-			set { _pad.CheckOpen(); _pad.Current.InkColor = value; }
+			get { return _pad.CurrentSettings.InkColor; }
+			set { _pad.CurrentSettings.InkColor = value; }
 		}
 
 		public Color WatermarkColor
 		{
-			get { _pad.CheckOpen(); return _pad.Current.WatermarkColor; }
-			set { _pad.CheckOpen(); _pad.Current.WatermarkColor = value; }
+			get { return _pad.CurrentSettings.WatermarkColor; }
+			set { _pad.CurrentSettings.WatermarkColor = value; }
 		}
 
 		// The stand-in has no LCD whose ink could be wiped.

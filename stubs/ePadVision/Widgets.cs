@@ -39,8 +39,8 @@ namespace Garvoria.ePad.Services
 		// The pad's Unicode setting for widget text.
 		public bool Unicode
 		{
-			get { _pad.CheckOpen(); return _pad.Current.Unicode; }
-			set { _pad.CheckOpen(); _pad.Current.Unicode = value; }
+			get { return _pad.CurrentSettings.Unicode; }
+			set { _pad.CurrentSettings.Unicode = value; }
 		}
 
 		public void CreateWidget(int id, WidgetType type, int group, int fontId, string text,

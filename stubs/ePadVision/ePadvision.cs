@@ -66,6 +66,12 @@ namespace Garvoria.ePad.ePadVision
 			if (!_open) throw new ePadException(ePadException.NotOpen, "The ePad-vision device is not open.");
 		}
 
+		// The current settings, while the pad is open.
+		internal Settings CurrentSettings
+		{
+			get { CheckOpen(); return Current; }
+		}
+
 		internal static void CheckFits(LCDPixelRange r)
 		{
 			if (r.X < 0 || r.Y < 0 || r.Width <= 0 || r.Height <= 0 || r.X + r.Width > LCDWidth || r.Y + r.Height > LCDHeight)
@@ -143,14 +149,14 @@ namespace Garvoria.ePad.ePadVision
 
 		public ReportRate ReportRate
 		{
-			get { CheckOpen(); return Current.ReportRate; }
-			set { CheckOpen(); Current.ReportRate = value; }
+			get { return CurrentSettings.ReportRate; }
+			set { CurrentSettings.ReportRate = value; }
 		}
 
 		public Color DesktopColor
 		{
-			get { CheckOpen(); return Current.DesktopColor; }
-			set { CheckOpen(); Current.DesktopColor = value; }
+			get { return CurrentSettings.DesktopColor; }
+			set { CurrentSettings.DesktopColor = value; }
 		}
 
 		// The stand-in's configuration dialog: the pad's current settings.

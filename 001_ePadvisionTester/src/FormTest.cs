@@ -960,7 +960,7 @@ namespace ePadvisionTester
 			{ MessageBox.Show( "XML document error", "ePad-vision Tester");}
 		}
 
-		// The region, size and scale of image drawing
+		// Where an image goes on the LCD (Location) and the size it is drawn at (Resize To)
 		private LCDPixelRange ImageRange()
 		{
 			return new LCDPixelRange((short)this.num_BKImageX.Value, (short)this.num_BKImageY.Value,

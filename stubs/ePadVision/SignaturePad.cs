@@ -45,11 +45,19 @@ namespace Garvoria.ePad.Services
 			CheckImage(range, image);
 		}
 
-		public void SetBackgroundImage(LCDPixelRange range, byte[] image)
+		private static long Size(byte[] image) { return image == null ? 0 : image.Length; }
+
+		// Checks an image that takes the flash space of `old`, and gives the copy the pad keeps.
+		private byte[] Keep(LCDPixelRange range, byte[] image, byte[] old)
 		{
 			CheckImage(range, image);
-			_pad.CheckSpace(1, image.Length - (_background == null ? 0 : _background.Length));
-			_background = (byte[])image.Clone();
+			_pad.CheckSpace(1, image.Length - Size(old));
+			return (byte[])image.Clone();
+		}
+
+		public void SetBackgroundImage(LCDPixelRange range, byte[] image)
+		{
+			_background = Keep(range, image, _background);
 		}
 
 		public bool EnableBackgroundImage
@@ -60,9 +68,7 @@ namespace Garvoria.ePad.Services
 
 		public void SetCustomizedBackgroundImage(Guid id, LCDPixelRange range, byte[] image)
 		{
-			CheckImage(range, image);
-			_pad.CheckSpace(1, image.Length - (_customized == null ? 0 : _customized.Length));
-			_customized = (byte[])image.Clone();
+			_customized = Keep(range, image, _customized);
 			_customizedID = id;
 		}
 
@@ -76,7 +82,7 @@ namespace Garvoria.ePad.Services
 
 		internal long ImageBytes
 		{
-			get { return (_background == null ? 0 : _background.Length) + (_customized == null ? 0 : _customized.Length); }
+			get { return Size(_background) + Size(_customized); }
 		}
 
 		internal void ClearImages()
@@ -100,17 +106,12 @@ namespace Garvoria.ePad.Services
 
 		public LCDPixelRange InkRegion
 		{
-			get
-			{
-				_pad.CheckOpen();
-				LCDPixelRange r = _pad.Current.InkRegion;
-				return new LCDPixelRange(r.X, r.Y, r.Width, r.Height);
-			}
+			get { return _pad.CurrentSettings.InkRegion.Copy(); }
 			set
 			{
-				_pad.CheckOpen();
+				Settings current = _pad.CurrentSettings;
 				ePadvision.CheckFits(value);
-				_pad.Current.InkRegion = new LCDPixelRange(value.X, value.Y, value.Width, value.Height);
+				current.InkRegion = value.Copy();
 			}
 		}
 

@@ -47,7 +47,7 @@ namespace Garvoria.ePad.Services
 			Color backColor, Color foreColor, WidgetEffect effect, LCDPixelRange range)
 		{
 			Add(new Widget { Id = id, Type = type, Group = group, FontId = fontId, Text = text, BackColor = backColor,
-				ForeColor = foreColor, Effect = effect, Range = new LCDPixelRange(range.X, range.Y, range.Width, range.Height) });
+				ForeColor = foreColor, Effect = effect, Range = range.Copy() });
 		}
 
 		private void Add(Widget w)

@@ -35,6 +35,8 @@ namespace Garvoria.ePad.ePadCore
 			X = x; Y = y; Width = width; Height = height;
 		}
 
+		internal LCDPixelRange Copy() { return new LCDPixelRange(X, Y, Width, Height); }
+
 		public override string ToString()
 		{
 			return string.Format("X: {0}, Y: {1}, Width: {2}, Height: {3}", X, Y, Width, Height);

@@ -32,13 +32,14 @@ namespace Tests
 			return new object[] { Enable.Checked, Timeout.Value, Interval.Value, Mode.SelectedItem, StandAlone.Checked, Unicode.Checked };
 		}
 
-		// Opens the popup menu on a control (its context-menu message, as the menu key sends it)
-		// and chooses Get Value or Set Value.
+		// Opens the popup menu where a right-click does (its context-menu message): on a
+		// NumericUpDown's arrows part, else on the control itself; then chooses Get Value or Set Value.
 		void Menu(Control control, string item)
 		{
-			System.Windows.Forms.Message open = System.Windows.Forms.Message.Create(control.Handle, 0x7B, control.Handle, new IntPtr(-1));
-			typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { open });
-			Assert.Same(control, Get<ContextMenuStrip>("contextMenuStrip1").SourceControl);
+			Control part = control is NumericUpDown ? control.Controls.Cast<Control>().Single(c => !(c is TextBox)) : control;
+			System.Windows.Forms.Message open = System.Windows.Forms.Message.Create(part.Handle, 0x7B, part.Handle, new IntPtr(-1));
+			typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(part, new object[] { open });
+			Assert.Same(part, Get<ContextMenuStrip>("contextMenuStrip1").SourceControl);
 			Assert.Empty(Ui.Run(delegate { Get<ToolStripMenuItem>(item).PerformClick(); }));
 			Get<ContextMenuStrip>("contextMenuStrip1").Close();
 		}

@@ -1151,10 +1151,19 @@ namespace ePadvisionTester
 			return new Control[] { chk_SSEnable, num_SSTimeout, num_SSInterval, cmb_SSMode, chk_SSStandAlone };
 		}
 
+		// The control of the popup menu: the one it opened on, or the one holding the part it opened on.
+		private Control PopupControl()
+		{
+			Control control = contextMenuStrip1.SourceControl;
+			while (control != null && control != chk_Unicode && Array.IndexOf(ScreenSaverControls(), control) < 0)
+				control = control.Parent;
+			return control;
+		}
+
 		// Get Value
 		private void toolStripMenuItem1_Click(object sender, System.EventArgs e)
 		{
-			try { GetValue(contextMenuStrip1.SourceControl); }
+			try { GetValue(PopupControl()); }
 			catch (ePadException epe)
 			{ MessageBox.Show(epe.Message,"ePad-visionTester"); }
 		}
@@ -1162,7 +1171,7 @@ namespace ePadvisionTester
 		// Set Value
 		private void toolStripMenuItem2_Click(object sender, System.EventArgs e)
 		{
-			try { SetValue(contextMenuStrip1.SourceControl); }
+			try { SetValue(PopupControl()); }
 			catch (ePadException epe)
 			{ MessageBox.Show(epe.Message,"ePad-visionTester"); }
 		}

@@ -138,12 +138,12 @@ namespace Garvoria.ePad.ePadVision
 
 		public int BackLight
 		{
-			get { CheckOpen(); return Current.BackLight; }
+			get { return CurrentSettings.BackLight; }
 			set
 			{
-				CheckOpen();
+				Settings current = CurrentSettings;
 				if (value < 0 || value > 10) throw new ePadException(ePadException.Invalid, "The backlight level runs from 0 to 10.");
-				Current.BackLight = value;
+				current.BackLight = value;
 			}
 		}
 

@@ -83,7 +83,7 @@ namespace Tests
 			Assert.Equal("Device is 4 inches by 2.5 inches", Get<Label>("lblInfo").Text);
 			PictureBox pic = Get<PictureBox>("picSignature");
 			Assert.Equal(form.Width / 2, pic.Width);
-			Assert.Equal(Convert.ToInt16(pic.Width * 2.5) / 4, pic.Height);
+			Assert.Equal(Convert.ToInt16(pic.Width * 2.5 / 4), pic.Height);
 			Assert.False(OtherProgramConnects(1, true));
 		}
 

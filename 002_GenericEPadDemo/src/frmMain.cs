@@ -325,6 +325,7 @@ namespace GenericEPadDemo
 			// being joined.
 			g_lastX = x;
 			g_lastY = y;
+			myPen.Dispose();
 		}
 
 		private void ResizePictureBox()
@@ -351,10 +352,9 @@ namespace GenericEPadDemo
 				if ( (nPhysX)*(nPhysY) != 0 ) //meaning its connected
 				{
 					picSignature.Width = (this.Width/2);
-					// Height is width * physY / physX, with both parts rounded to Int16 and then
-					// integer-divided. For example, a 600 wide form gives 300, and with 2.0 by 2.6
-					// inches, 780 / 2 = 390.
-					picSignature.Height  = Convert.ToInt16(picSignature.Width*nPhysY)/Convert.ToInt16(nPhysX);
+					// Height is width * physY / physX, rounded to Int16. For example, a 600 wide form
+					// gives 300, and with 2.0 by 2.6 inches, 300 * 2.6 / 2.0 = 390.
+					picSignature.Height  = Convert.ToInt16(picSignature.Width*nPhysY/nPhysX);
 
 					g_PicGraphics.Dispose();
 					// The old Graphics belongs to the earlier size, so it is replaced after
@@ -466,7 +466,8 @@ namespace GenericEPadDemo
 				{
 					if (cmbDeviceList.SelectedIndex != -1)  //another sanity check   
 					{
-						g_strGUID = cmbDeviceList.Items[cmbDeviceList.SelectedIndex].ToString();
+						// The list holds the providers in the engine's order, so the index gives the class ID.
+						g_strGUID = axGIIEPad1.GetProviderClassID(Convert.ToInt16(cmbDeviceList.SelectedIndex));
 						if (axGIIEPad1.OpenProvider(ref g_strGUID))
 						{
 							//Find out how many any devices of the selected type are attached

@@ -83,11 +83,10 @@ namespace AxGIIEPADLib
 			return "";
 		}
 
-		// Takes a class ID, or a list item that begins with one ("classID - description").
 		public bool OpenProvider(ref string provider)
 		{
 			foreach (Provider p in Providers)
-				if (provider.StartsWith(p.ClassID))
+				if (provider == p.ClassID)
 				{
 					_provider = p;
 					return true;

@@ -430,12 +430,14 @@ namespace ePadvisionTester
 					try
 					{
 						FileInfo f1 = new FileInfo( myDialog.FileName );
-						// CreateText overwrites an existing file.
-						StreamWriter sw = f1.CreateText();
-						string base64String = System.Convert.ToBase64String(_imageData, 0, _imageData.Length);
-						// The whole image is written as one Base64 line followed by a newline.
-						sw.WriteLine(base64String);
-						sw.Close();
+						// CreateText overwrites an existing file. The writer is closed even when writing fails.
+						using (StreamWriter sw = f1.CreateText())
+						{
+							string base64String = System.Convert.ToBase64String(_imageData, 0, _imageData.Length);
+							// The whole image is written as one Base64 line followed by a newline.
+							sw.WriteLine(base64String);
+							sw.Close();
+						}
 						MessageBox.Show("Done", "ePad-visionTester:Image2Base64");
 					}
 					catch (Exception exp)

@@ -117,7 +117,7 @@ namespace Tests
 		public void ResetStorageClearsTheStoredFiles()
 		{
 			Open();
-			Click("button1", WriteFile("a.SIF", new byte[2048]));
+			Click("downloadsif", WriteFile("a.SIF", new byte[2048]));
 			Assert.Equal("Flash: 4094 KB, RAM: 512 KB available", Message("btn_FSAvailableSpace"));
 			Get<TextBox>("txt_FWUpgradePW").Text = "secret";
 			Assert.Empty(Call("btn_FSReset_Click"));

@@ -147,31 +147,31 @@ namespace Tests
 			Open();
 			string sif = WriteFile("Arial.SIF", new byte[3000]);
 			ComboBox source = Get<ComboBox>("cmb_sourceBox"), font = Get<ComboBox>("cmb_WidgetFont");
-			Assert.Empty(Click("button1", sif));
+			Assert.Empty(Click("downloadsif", sif));
 			source.SelectedIndex = 1;
 			font.SelectedIndex = 1;
-			Assert.Empty(Click("button1", sif));
+			Assert.Empty(Click("downloadsif", sif));
 			font.SelectedIndex = 2;
-			Assert.Empty(Click("CreateXBFFont", sif));
+			Assert.Empty(Click("CreateSIFFont", sif));
 			Assert.Equal(" Font ID[2]: fontName:Arial.SIF, size:3000\n Font ID[3]: fontName:Arial.SIF, size:3000\n", Message("btn_GetFontInfo"));
-			Assert.Equal("font id may already be assigned to other font.", Message("button1", sif));
-			Assert.Equal("Invalid SIF format", Message("button1", WriteFile("Empty.SIF", new byte[0])));
+			Assert.Equal("font id may already be assigned to other font.", Message("downloadsif", sif));
+			Assert.Equal("Invalid SIF format", Message("downloadsif", WriteFile("Empty.SIF", new byte[0])));
 
-			Assert.Empty(Click("deletexbf"));
+			Assert.Empty(Click("deletesif"));
 			Assert.Equal("", Message("btn_GetFontInfo") ?? "");
 			source.SelectedIndex = 0;
 			Assert.Equal(" Font indx 1: fontName:Arial.SIF, size:3000\n", Message("btn_GetFontInfo"));
-			Assert.Empty(Click("deletexbf", sif));
-			Assert.Equal("SIF file not found in the Flash.", Message("deletexbf", sif));
+			Assert.Empty(Click("deletesif", sif));
+			Assert.Equal("SIF file not found in the Flash.", Message("deletesif", sif));
 		}
 
 		[Fact]
 		public void FontFilesNeedASifExtensionInAnyCase()
 		{
 			Open();
-			Assert.Empty(Click("button1", WriteFile("small.sif", new byte[10])));
-			Assert.Equal("Invalid file Name", Message("button1", WriteFile("noext", new byte[10])));
-			Assert.Equal("Invalid file Name", Message("CreateXBFFont", WriteFile("font.txt", new byte[10])));
+			Assert.Empty(Click("downloadsif", WriteFile("small.sif", new byte[10])));
+			Assert.Equal("Invalid file Name", Message("downloadsif", WriteFile("noext", new byte[10])));
+			Assert.Equal("Invalid file Name", Message("CreateSIFFont", WriteFile("font.txt", new byte[10])));
 		}
 
 		[Fact]
@@ -180,9 +180,9 @@ namespace Tests
 			Open();
 			Get<ComboBox>("cmb_sourceBox").SelectedIndex = 1;
 			Assert.StartsWith("external device has reached its limit in storage space",
-				Message("button1", WriteFile("Big.SIF", new byte[600 * 1024])));
+				Message("downloadsif", WriteFile("Big.SIF", new byte[600 * 1024])));
 			Assert.Equal("font id may already be assigned to other font \nor could not find SIF file in Flash",
-				Message("CreateXBFFont", WriteFile("Other.SIF", new byte[10])));
+				Message("CreateSIFFont", WriteFile("Other.SIF", new byte[10])));
 		}
 	}
 }

@@ -30,9 +30,9 @@ namespace ePadvisionTester
       this.groupBox5 = new System.Windows.Forms.GroupBox();
       this.label35 = new System.Windows.Forms.Label();
       this.cmb_sourceBox = new System.Windows.Forms.ComboBox();
-      this.deletexbf = new System.Windows.Forms.Button();
-      this.CreateXBFFont = new System.Windows.Forms.Button();
-      this.button1 = new System.Windows.Forms.Button();
+      this.deletesif = new System.Windows.Forms.Button();
+      this.CreateSIFFont = new System.Windows.Forms.Button();
+      this.downloadsif = new System.Windows.Forms.Button();
       this.btn_GetFontInfo = new System.Windows.Forms.Button();
       this.btn_DisplayPinPad = new System.Windows.Forms.Button();
       this.chk_Unicode = new System.Windows.Forms.CheckBox();
@@ -352,9 +352,9 @@ namespace ePadvisionTester
 			// 
 			this.groupBox5.Controls.Add(this.label35);
 			this.groupBox5.Controls.Add(this.cmb_sourceBox);
-			this.groupBox5.Controls.Add(this.deletexbf);
-			this.groupBox5.Controls.Add(this.CreateXBFFont);
-			this.groupBox5.Controls.Add(this.button1);
+			this.groupBox5.Controls.Add(this.deletesif);
+			this.groupBox5.Controls.Add(this.CreateSIFFont);
+			this.groupBox5.Controls.Add(this.downloadsif);
 			this.groupBox5.Controls.Add(this.btn_GetFontInfo);
 			this.groupBox5.Location = new System.Drawing.Point(730, 122);
 			this.groupBox5.Name = "groupBox5";
@@ -381,35 +381,35 @@ namespace ePadvisionTester
 			this.cmb_sourceBox.Size = new System.Drawing.Size(75, 21);
 			this.cmb_sourceBox.TabIndex = 110;
 			// 
-			// deletexbf
+			// deletesif
 			// 
-			this.deletexbf.Location = new System.Drawing.Point(114, 90);
-			this.deletexbf.Name = "deletexbf";
-			this.deletexbf.Size = new System.Drawing.Size(78, 36);
-			this.deletexbf.TabIndex = 107;
-			this.deletexbf.Text = "Delete SIF...";
-			this.deletexbf.UseVisualStyleBackColor = true;
-			this.deletexbf.Click += new System.EventHandler(this.deletesif_Click);
+			this.deletesif.Location = new System.Drawing.Point(114, 90);
+			this.deletesif.Name = "deletesif";
+			this.deletesif.Size = new System.Drawing.Size(78, 36);
+			this.deletesif.TabIndex = 107;
+			this.deletesif.Text = "Delete SIF...";
+			this.deletesif.UseVisualStyleBackColor = true;
+			this.deletesif.Click += new System.EventHandler(this.deletesif_Click);
 			// 
-			// CreateXBFFont
+			// CreateSIFFont
 			// 
-			this.CreateXBFFont.Location = new System.Drawing.Point(114, 48);
-			this.CreateXBFFont.Name = "CreateXBFFont";
-			this.CreateXBFFont.Size = new System.Drawing.Size(78, 36);
-			this.CreateXBFFont.TabIndex = 108;
-			this.CreateXBFFont.Text = "Create SIF...";
-			this.CreateXBFFont.UseVisualStyleBackColor = true;
-			this.CreateXBFFont.Click += new System.EventHandler(this.CreateSIFFont_Click);
+			this.CreateSIFFont.Location = new System.Drawing.Point(114, 48);
+			this.CreateSIFFont.Name = "CreateSIFFont";
+			this.CreateSIFFont.Size = new System.Drawing.Size(78, 36);
+			this.CreateSIFFont.TabIndex = 108;
+			this.CreateSIFFont.Text = "Create SIF...";
+			this.CreateSIFFont.UseVisualStyleBackColor = true;
+			this.CreateSIFFont.Click += new System.EventHandler(this.CreateSIFFont_Click);
 			// 
-			// button1
+			// downloadsif
 			// 
-			this.button1.Location = new System.Drawing.Point(30, 48);
-			this.button1.Name = "button1";
-			this.button1.Size = new System.Drawing.Size(78, 36);
-			this.button1.TabIndex = 106;
-			this.button1.Text = "Download SIF...";
-			this.button1.UseVisualStyleBackColor = true;
-			this.button1.Click += new System.EventHandler(this.downloadsif_Click);
+			this.downloadsif.Location = new System.Drawing.Point(30, 48);
+			this.downloadsif.Name = "downloadsif";
+			this.downloadsif.Size = new System.Drawing.Size(78, 36);
+			this.downloadsif.TabIndex = 106;
+			this.downloadsif.Text = "Download SIF...";
+			this.downloadsif.UseVisualStyleBackColor = true;
+			this.downloadsif.Click += new System.EventHandler(this.downloadsif_Click);
 			// 
 			// btn_GetFontInfo
 			// 
@@ -2407,9 +2407,9 @@ namespace ePadvisionTester
 		private System.Windows.Forms.GroupBox groupBox5;
 		private System.Windows.Forms.Label label35;
 		private System.Windows.Forms.ComboBox cmb_sourceBox;
-		private System.Windows.Forms.Button deletexbf;
-		private System.Windows.Forms.Button CreateXBFFont;
-		private System.Windows.Forms.Button button1;
+		private System.Windows.Forms.Button deletesif;
+		private System.Windows.Forms.Button CreateSIFFont;
+		private System.Windows.Forms.Button downloadsif;
 		private System.Windows.Forms.Button btn_GetFontInfo;
 		private System.Windows.Forms.Button btn_DisplayPinPad;
 		private System.Windows.Forms.CheckBox chk_Unicode;

@@ -39,9 +39,9 @@ namespace Tests
 			Control part = control is NumericUpDown ? control.Controls.Cast<Control>().Single(c => !(c is TextBox)) : control;
 			System.Windows.Forms.Message open = System.Windows.Forms.Message.Create(part.Handle, 0x7B, part.Handle, new IntPtr(-1));
 			typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(part, new object[] { open });
-			Assert.Same(part, Get<ContextMenuStrip>("contextMenuStrip1").SourceControl);
+			Assert.Same(part, Get<ContextMenuStrip>("contextMenuStrip_Properties").SourceControl);
 			Assert.Empty(Ui.Run(delegate { Get<ToolStripMenuItem>(item).PerformClick(); }));
-			Get<ContextMenuStrip>("contextMenuStrip1").Close();
+			Get<ContextMenuStrip>("contextMenuStrip_Properties").Close();
 		}
 
 		string[] Images() { return Get<ListBox>("lst_SSFileName").Items.Cast<string>().ToArray(); }
@@ -107,19 +107,19 @@ namespace Tests
 		{
 			Open();
 			ChangeAll();
-			Menu(Timeout, "toolStripMenuItem2");
-			Menu(Unicode, "toolStripMenuItem2");
+			Menu(Timeout, "toolStripMenuItem_SetValue");
+			Menu(Unicode, "toolStripMenuItem_SetValue");
 			foreach (Control control in new Control[] { Enable, Timeout, Interval, Mode, StandAlone, Unicode })
-				Menu(control, "toolStripMenuItem1");
+				Menu(control, "toolStripMenuItem_GetValue");
 			Assert.Equal(new object[] { true, 45m, 5m, ScreenSaverMode.Sequential, true, true }, Values());
 
 			ChangeAll();
 			foreach (Control control in new Control[] { Enable, Interval, Mode, StandAlone })
-				Menu(control, "toolStripMenuItem2");
+				Menu(control, "toolStripMenuItem_SetValue");
 			Timeout.Value = 10;
 			Unicode.Checked = false;
 			Click("btn_SSRetrieveSettings");
-			Menu(Unicode, "toolStripMenuItem1");
+			Menu(Unicode, "toolStripMenuItem_GetValue");
 			Assert.Equal(new object[] { false, 45m, 9m, ScreenSaverMode.Random, false, true }, Values());
 		}
 	}

@@ -36,9 +36,9 @@ namespace ePadvisionTester
       this.btn_GetFontInfo = new System.Windows.Forms.Button();
       this.btn_DisplayPinPad = new System.Windows.Forms.Button();
       this.chk_Unicode = new System.Windows.Forms.CheckBox();
-      this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip(this.components);
-      this.toolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
-      this.toolStripMenuItem2 = new System.Windows.Forms.ToolStripMenuItem();
+      this.contextMenuStrip_Properties = new System.Windows.Forms.ContextMenuStrip(this.components);
+      this.toolStripMenuItem_GetValue = new System.Windows.Forms.ToolStripMenuItem();
+      this.toolStripMenuItem_SetValue = new System.Windows.Forms.ToolStripMenuItem();
       this.label31 = new System.Windows.Forms.Label();
       this.btn_LoadXML4WdigetLayout = new System.Windows.Forms.Button();
       this.txt_WidgetLayout = new System.Windows.Forms.TextBox();
@@ -203,7 +203,7 @@ namespace ePadvisionTester
       this.grp_CustomizedBKImage = new System.Windows.Forms.GroupBox();
 			this.grp_WidgetOperation.SuspendLayout();
       this.groupBox5.SuspendLayout();
-      this.contextMenuStrip1.SuspendLayout();
+      this.contextMenuStrip_Properties.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.num_Group)).BeginInit();
 			this.groupBox1.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.num_WidgetID)).BeginInit();
@@ -434,7 +434,7 @@ namespace ePadvisionTester
 			// chk_Unicode
 			// 
 			this.chk_Unicode.AutoSize = true;
-			this.chk_Unicode.ContextMenuStrip = this.contextMenuStrip1;
+			this.chk_Unicode.ContextMenuStrip = this.contextMenuStrip_Properties;
 			this.chk_Unicode.Location = new System.Drawing.Point(176, 58);
 			this.chk_Unicode.Name = "chk_Unicode";
 			this.chk_Unicode.Size = new System.Drawing.Size(108, 17);
@@ -442,27 +442,27 @@ namespace ePadvisionTester
 			this.chk_Unicode.Text = "Unicode Enabled";
 			this.chk_Unicode.UseVisualStyleBackColor = true;
 			// 
-			// contextMenuStrip1
+			// contextMenuStrip_Properties
 			// 
-			this.contextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.toolStripMenuItem1,
-            this.toolStripMenuItem2});
-			this.contextMenuStrip1.Name = "contextMenuStrip1";
-			this.contextMenuStrip1.Size = new System.Drawing.Size(121, 48);
+			this.contextMenuStrip_Properties.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.toolStripMenuItem_GetValue,
+            this.toolStripMenuItem_SetValue});
+			this.contextMenuStrip_Properties.Name = "contextMenuStrip_Properties";
+			this.contextMenuStrip_Properties.Size = new System.Drawing.Size(121, 48);
 			// 
-			// toolStripMenuItem1
+			// toolStripMenuItem_GetValue
 			// 
-			this.toolStripMenuItem1.Name = "toolStripMenuItem1";
-			this.toolStripMenuItem1.Size = new System.Drawing.Size(120, 22);
-			this.toolStripMenuItem1.Text = "Get Value";
-			this.toolStripMenuItem1.Click += new System.EventHandler(this.toolStripMenuItem1_Click);
+			this.toolStripMenuItem_GetValue.Name = "toolStripMenuItem_GetValue";
+			this.toolStripMenuItem_GetValue.Size = new System.Drawing.Size(120, 22);
+			this.toolStripMenuItem_GetValue.Text = "Get Value";
+			this.toolStripMenuItem_GetValue.Click += new System.EventHandler(this.toolStripMenuItem_GetValue_Click);
 			// 
-			// toolStripMenuItem2
+			// toolStripMenuItem_SetValue
 			// 
-			this.toolStripMenuItem2.Name = "toolStripMenuItem2";
-			this.toolStripMenuItem2.Size = new System.Drawing.Size(120, 22);
-			this.toolStripMenuItem2.Text = "Set Value";
-			this.toolStripMenuItem2.Click += new System.EventHandler(this.toolStripMenuItem2_Click);
+			this.toolStripMenuItem_SetValue.Name = "toolStripMenuItem_SetValue";
+			this.toolStripMenuItem_SetValue.Size = new System.Drawing.Size(120, 22);
+			this.toolStripMenuItem_SetValue.Text = "Set Value";
+			this.toolStripMenuItem_SetValue.Click += new System.EventHandler(this.toolStripMenuItem_SetValue_Click);
 			// 
 			// label31
 			// 
@@ -1346,7 +1346,7 @@ namespace ePadvisionTester
 			this.chk_SSStandAlone.AutoSize = true;
 			this.chk_SSStandAlone.Checked = true;
 			this.chk_SSStandAlone.CheckState = System.Windows.Forms.CheckState.Checked;
-			this.chk_SSStandAlone.ContextMenuStrip = this.contextMenuStrip1;
+			this.chk_SSStandAlone.ContextMenuStrip = this.contextMenuStrip_Properties;
 			this.chk_SSStandAlone.Location = new System.Drawing.Point(71, 15);
 			this.chk_SSStandAlone.Name = "chk_SSStandAlone";
 			this.chk_SSStandAlone.Size = new System.Drawing.Size(84, 17);
@@ -1450,7 +1450,7 @@ namespace ePadvisionTester
 			// 
 			// cmb_SSMode
 			// 
-			this.cmb_SSMode.ContextMenuStrip = this.contextMenuStrip1;
+			this.cmb_SSMode.ContextMenuStrip = this.contextMenuStrip_Properties;
 			this.cmb_SSMode.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.cmb_SSMode.Enabled = false;
 			this.cmb_SSMode.FormattingEnabled = true;
@@ -1462,7 +1462,7 @@ namespace ePadvisionTester
 			// 
 			// num_SSInterval
 			// 
-			this.num_SSInterval.ContextMenuStrip = this.contextMenuStrip1;
+			this.num_SSInterval.ContextMenuStrip = this.contextMenuStrip_Properties;
 			this.num_SSInterval.Location = new System.Drawing.Point(52, 57);
 			this.num_SSInterval.Maximum = new decimal(new int[] {
             32767,
@@ -1498,7 +1498,7 @@ namespace ePadvisionTester
 			// 
 			// num_SSTimeout
 			// 
-			this.num_SSTimeout.ContextMenuStrip = this.contextMenuStrip1;
+			this.num_SSTimeout.ContextMenuStrip = this.contextMenuStrip_Properties;
 			this.num_SSTimeout.Increment = new decimal(new int[] {
             5,
             0,
@@ -1524,7 +1524,7 @@ namespace ePadvisionTester
 			this.chk_SSEnable.AutoSize = true;
 			this.chk_SSEnable.Checked = true;
 			this.chk_SSEnable.CheckState = System.Windows.Forms.CheckState.Checked;
-			this.chk_SSEnable.ContextMenuStrip = this.contextMenuStrip1;
+			this.chk_SSEnable.ContextMenuStrip = this.contextMenuStrip_Properties;
 			this.chk_SSEnable.Location = new System.Drawing.Point(6, 15);
 			this.chk_SSEnable.Name = "chk_SSEnable";
 			this.chk_SSEnable.Size = new System.Drawing.Size(59, 17);
@@ -2348,7 +2348,7 @@ namespace ePadvisionTester
 			this.grp_WidgetOperation.PerformLayout();
 			this.groupBox5.ResumeLayout(false);
 			this.groupBox5.PerformLayout();
-			this.contextMenuStrip1.ResumeLayout(false);
+			this.contextMenuStrip_Properties.ResumeLayout(false);
 			((System.ComponentModel.ISupportInitialize)(this.num_Group)).EndInit();
 			this.groupBox1.ResumeLayout(false);
 			this.groupBox1.PerformLayout();
@@ -2413,9 +2413,9 @@ namespace ePadvisionTester
 		private System.Windows.Forms.Button btn_GetFontInfo;
 		private System.Windows.Forms.Button btn_DisplayPinPad;
 		private System.Windows.Forms.CheckBox chk_Unicode;
-		private System.Windows.Forms.ContextMenuStrip contextMenuStrip1;
-		private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem1;
-		private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem2;
+		private System.Windows.Forms.ContextMenuStrip contextMenuStrip_Properties;
+		private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem_GetValue;
+		private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem_SetValue;
 		private System.Windows.Forms.Label label31;
 		private System.Windows.Forms.Button btn_LoadXML4WdigetLayout;
 		private System.Windows.Forms.TextBox txt_WidgetLayout;

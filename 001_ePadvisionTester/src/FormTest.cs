@@ -1156,22 +1156,20 @@ namespace ePadvisionTester
 		// The control of the popup menu: the one it opened on, or the one holding the part it opened on.
 		private Control PopupControl()
 		{
-			Control control = contextMenuStrip1.SourceControl;
+			Control control = contextMenuStrip_Properties.SourceControl;
 			while (control != null && control != chk_Unicode && Array.IndexOf(ScreenSaverControls(), control) < 0)
 				control = control.Parent;
 			return control;
 		}
 
-		// Get Value
-		private void toolStripMenuItem1_Click(object sender, System.EventArgs e)
+		private void toolStripMenuItem_GetValue_Click(object sender, System.EventArgs e)
 		{
 			try { GetValue(PopupControl()); }
 			catch (ePadException epe)
 			{ MessageBox.Show(epe.Message,"ePad-visionTester"); }
 		}
 
-		// Set Value
-		private void toolStripMenuItem2_Click(object sender, System.EventArgs e)
+		private void toolStripMenuItem_SetValue_Click(object sender, System.EventArgs e)
 		{
 			try { SetValue(PopupControl()); }
 			catch (ePadException epe)

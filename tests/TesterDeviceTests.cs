@@ -15,7 +15,7 @@ namespace Tests
 		{
 			Assert.Equal("ePad-vision Tester", form.Text);
 			Assert.Equal(new object[] { "Flash", "RAM" }, Get<ComboBox>("cmb_sourceBox").Items.Cast<object>());
-			foreach (string name in new[] { "cmb_sourceBox", "cmb_WidgetFont", "cmb_WigetType", "cmb_Effect", "cmb_SSMode", "cmb_ReportRate" })
+			foreach (string name in new[] { "cmb_sourceBox", "cmb_WidgetFont", "cmb_WidgetType", "cmb_Effect", "cmb_SSMode", "cmb_ReportRate" })
 				Assert.Equal(0, Get<ComboBox>(name).SelectedIndex);
 		}
 
@@ -43,7 +43,7 @@ namespace Tests
 			Assert.Equal("Firmware 2.1.4, upgrade flag off", Message("btn_GetFWInfo"));
 			Assert.StartsWith("ePad-vision, LCD 480x272, flash 4096 KB, RAM 512 KB", Message("btn_GetPadInfo"));
 			Assert.Equal("LCD pixels: 480 x 272", Message("btn_LCDPixels"));
-			Assert.Equal("X: 0, Y: 0, Width: 480, Height: 272", Message("btn_GetSigantureDataRange"));
+			Assert.Equal("X: 0, Y: 0, Width: 480, Height: 272", Message("btn_GetSignatureDataRange"));
 			Assert.Equal("Flash: 4096 KB, RAM: 512 KB available", Message("btn_FSAvailableSpace"));
 			string built = System.IO.File.GetLastWriteTime(form.GetType().Assembly.Location).ToString("yyyy-MM-dd hh:mm tt");
 			Assert.Contains("ePadvisionTester; 1.0.0.0; " + built + "; ", Message("btn_AssInfo"));
@@ -67,7 +67,7 @@ namespace Tests
 			Assert.Equal("The ePad-vision device is not open.", Message("btn_ShowConfigDialog"));
 			Open();
 			Assert.Contains("Backlight: 3\n", Message("btn_ShowConfigDialog"));
-			Get<CheckBox>("chk_BackLigh").Checked = true;
+			Get<CheckBox>("chk_BackLight").Checked = true;
 			Click("btn_SetDefault");
 			Assert.Contains("Backlight: 5\n", Message("btn_ShowConfigDialog"));
 

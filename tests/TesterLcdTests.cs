@@ -28,9 +28,9 @@ namespace Tests
 			Guid id = Guid.NewGuid();
 			Get<TextBox>("txt_CustomizedBKImageGUID").Text = id.ToString("N");
 			Assert.Empty(Click("btn_setCustomizedBKImage"));
-			Get<CheckBox>("chk_CustomizedBKImageEnble").Checked = true;
+			Get<CheckBox>("chk_CustomizedBKImageEnable").Checked = true;
 			Assert.Empty(Click("btn_CustomizedBKImageEnable"));
-			Assert.Equal(id.ToString(), Message("btn_BustomizedBackgroudImageID"));
+			Assert.Equal(id.ToString(), Message("btn_CustomizedBackgroundImageID"));
 			Get<TextBox>("txt_CustomizedBKImageGUID").Text = "not a guid";
 			Assert.Equal("Please check the image GUID ID!!!", Message("btn_setCustomizedBKImage"));
 		}
@@ -111,14 +111,14 @@ namespace Tests
 			Assert.Equal(0, preview.GetPixel(50, 125).A);
 
 			string data = Path.Combine(dir, "points.txt");
-			Assert.Equal(new[] { "Please specify the data file first" }, Call("toolStripMenuItem_SignaturSave_Click"));
+			Assert.Equal(new[] { "Please specify the data file first" }, Call("toolStripMenuItem_SignatureSave_Click"));
 			Assert.Empty(Call("toolStripMenuItem_SpecifyFile_Click", data));
-			Assert.Equal(new[] { "Done" }, Call("toolStripMenuItem_SignaturSave_Click"));
+			Assert.Equal(new[] { "Done" }, Call("toolStripMenuItem_SignatureSave_Click"));
 			Assert.Equal(new[] { "100 50 1", "200 50 1", "200 50 0" }, File.ReadAllLines(data));
 
 			Click("btn_ClearInkRegion");
 			Assert.Equal(0, preview.GetPixel(75, 25).A);
-			Call("toolStripMenuItem_SignaturSave_Click");
+			Call("toolStripMenuItem_SignatureSave_Click");
 			Assert.Empty(File.ReadAllLines(data));
 		}
 

@@ -86,7 +86,7 @@ namespace Tests
 			Assert.Equal(Color.Blue.ToArgb(), ((Bitmap)Get<PictureBox>("pic_SS").Image).GetPixel(5, 5).ToArgb());
 
 			Get<ListBox>("lst_SSFileName").SelectedIndex = 0;
-			Assert.Empty(Click("btn_SSDeletImage"));
+			Assert.Empty(Click("btn_SSDeleteImage"));
 			Assert.Equal(new[] { "blue.png" }, Images());
 			Assert.Equal("No screen saver image at index 1.", Message("btn_PreViewSSImage"));
 		}

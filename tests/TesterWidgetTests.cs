@@ -18,7 +18,7 @@ namespace Tests
 		void Widget(int id, WidgetType type, int x)
 		{
 			Get<NumericUpDown>("num_WidgetID").Value = id;
-			Get<ComboBox>("cmb_WigetType").SelectedItem = type;
+			Get<ComboBox>("cmb_WidgetType").SelectedItem = type;
 			Get<NumericUpDown>("num_WidgetOrgPointX").Value = x;
 			Assert.Empty(Click("btnCreateWidget"));
 		}
@@ -106,7 +106,7 @@ namespace Tests
 		{
 			Open();
 			string layout = WriteFile("pinpad.xml", System.Text.Encoding.UTF8.GetBytes(PinPad));
-			Assert.Empty(Click("btn_LoadXML4WdigetLayout", layout));
+			Assert.Empty(Click("btn_LoadXML4WidgetLayout", layout));
 			Assert.Equal(PinPad, Get<TextBox>("txt_WidgetLayout").Text);
 			Assert.Empty(Click("btn_LoadWidgetLayout"));
 			Tap(70, 110);

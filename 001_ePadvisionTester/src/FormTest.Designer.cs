@@ -40,7 +40,7 @@ namespace ePadvisionTester
       this.toolStripMenuItem_GetValue = new System.Windows.Forms.ToolStripMenuItem();
       this.toolStripMenuItem_SetValue = new System.Windows.Forms.ToolStripMenuItem();
       this.label31 = new System.Windows.Forms.Label();
-      this.btn_LoadXML4WdigetLayout = new System.Windows.Forms.Button();
+      this.btn_LoadXML4WidgetLayout = new System.Windows.Forms.Button();
       this.txt_WidgetLayout = new System.Windows.Forms.TextBox();
       this.btn_LoadWidgetLayout = new System.Windows.Forms.Button();
       this.btn_Move = new System.Windows.Forms.Button();
@@ -61,10 +61,10 @@ namespace ePadvisionTester
       this.num_WidgetID = new System.Windows.Forms.NumericUpDown();
       this.num_WidgetSizeHeight = new System.Windows.Forms.NumericUpDown();
       this.num_WidgetSizeWidth = new System.Windows.Forms.NumericUpDown();
-      this.num_WidetOrgPointY = new System.Windows.Forms.NumericUpDown();
+      this.num_WidgetOrgPointY = new System.Windows.Forms.NumericUpDown();
       this.num_WidgetOrgPointX = new System.Windows.Forms.NumericUpDown();
       this.cmb_WidgetFont = new System.Windows.Forms.ComboBox();
-      this.cmb_WigetType = new System.Windows.Forms.ComboBox();
+      this.cmb_WidgetType = new System.Windows.Forms.ComboBox();
       this.lbl_WidgetBoard = new System.Windows.Forms.Label();
       this.lbl_WidgetSize = new System.Windows.Forms.Label();
       this.lbl_OrgPoint = new System.Windows.Forms.Label();
@@ -116,7 +116,7 @@ namespace ePadvisionTester
       this.btn_SSStoreSettings = new System.Windows.Forms.Button();
       this.label19 = new System.Windows.Forms.Label();
       this.pic_SS = new System.Windows.Forms.PictureBox();
-      this.btn_SSDeletImage = new System.Windows.Forms.Button();
+      this.btn_SSDeleteImage = new System.Windows.Forms.Button();
       this.label17 = new System.Windows.Forms.Label();
       this.btn_SSAddImage = new System.Windows.Forms.Button();
       this.label16 = new System.Windows.Forms.Label();
@@ -139,7 +139,7 @@ namespace ePadvisionTester
       this.contextMenuStrip_Signature = new System.Windows.Forms.ContextMenuStrip(this.components);
       this.toolStripMenuItem_LCDBackgroundColor = new System.Windows.Forms.ToolStripMenuItem();
       this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
-      this.toolStripMenuItem_SignaturSave = new System.Windows.Forms.ToolStripMenuItem();
+      this.toolStripMenuItem_SignatureSave = new System.Windows.Forms.ToolStripMenuItem();
       this.toolStripMenuItem_SpecifyFile = new System.Windows.Forms.ToolStripMenuItem();
       this.label23 = new System.Windows.Forms.Label();
       this.label1 = new System.Windows.Forms.Label();
@@ -154,7 +154,7 @@ namespace ePadvisionTester
       this.label25 = new System.Windows.Forms.Label();
       this.label26 = new System.Windows.Forms.Label();
       this.btn_GetDevice = new System.Windows.Forms.Button();
-      this.btn_GetSigantureDataRange = new System.Windows.Forms.Button();
+      this.btn_GetSignatureDataRange = new System.Windows.Forms.Button();
       this.btn_LCDPixels = new System.Windows.Forms.Button();
       this.btn_CancelCalibration = new System.Windows.Forms.Button();
       this.btn_SetNormalMode = new System.Windows.Forms.Button();
@@ -171,7 +171,7 @@ namespace ePadvisionTester
       this.chk_DesktopColors = new System.Windows.Forms.CheckBox();
       this.chk_FactoryDefault = new System.Windows.Forms.CheckBox();
       this.btn_SetDefault = new System.Windows.Forms.Button();
-      this.chk_BackLigh = new System.Windows.Forms.CheckBox();
+      this.chk_BackLight = new System.Windows.Forms.CheckBox();
       this.chk_InkRegion = new System.Windows.Forms.CheckBox();
       this.chk_ReportRate = new System.Windows.Forms.CheckBox();
       this.chk_SysCal = new System.Windows.Forms.CheckBox();
@@ -186,7 +186,7 @@ namespace ePadvisionTester
       this.btn_setBKImage = new System.Windows.Forms.Button();
       this.btn_BKImageEnable = new System.Windows.Forms.Button();
       this.grp_BKImage = new System.Windows.Forms.GroupBox();
-      this.chk_BKImageEnble = new System.Windows.Forms.CheckBox();
+      this.chk_BKImageEnable = new System.Windows.Forms.CheckBox();
       this.grp_FileSystem = new System.Windows.Forms.GroupBox();
       this.btn_FSAvailableSpace = new System.Windows.Forms.Button();
       this.btn_FSReset = new System.Windows.Forms.Button();
@@ -194,12 +194,12 @@ namespace ePadvisionTester
       this.grp_Calibration = new System.Windows.Forms.GroupBox();
       this.txt_CustomizedBKImageGUID = new System.Windows.Forms.TextBox();
       this.label33 = new System.Windows.Forms.Label();
-      this.btn_BustomizedBackgroudImageID = new System.Windows.Forms.Button();
+      this.btn_CustomizedBackgroundImageID = new System.Windows.Forms.Button();
       this.btn_CustomizedBKImageEnable = new System.Windows.Forms.Button();
       this.btn_setCustomizedBKImage = new System.Windows.Forms.Button();
       this.btn_GetSerialNumber = new System.Windows.Forms.Button();
       this.btn_GetGUISerialNum = new System.Windows.Forms.Button();
-      this.chk_CustomizedBKImageEnble = new System.Windows.Forms.CheckBox();
+      this.chk_CustomizedBKImageEnable = new System.Windows.Forms.CheckBox();
       this.grp_CustomizedBKImage = new System.Windows.Forms.GroupBox();
 			this.grp_WidgetOperation.SuspendLayout();
       this.groupBox5.SuspendLayout();
@@ -209,7 +209,7 @@ namespace ePadvisionTester
 			((System.ComponentModel.ISupportInitialize)(this.num_WidgetID)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.num_WidgetSizeHeight)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.num_WidgetSizeWidth)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.num_WidetOrgPointY)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.num_WidgetOrgPointY)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.num_WidgetOrgPointX)).BeginInit();
 			this.groupBox2.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.num_AutoErase)).BeginInit();
@@ -306,7 +306,7 @@ namespace ePadvisionTester
 			this.grp_WidgetOperation.Controls.Add(this.btn_DisplayPinPad);
 			this.grp_WidgetOperation.Controls.Add(this.chk_Unicode);
 			this.grp_WidgetOperation.Controls.Add(this.label31);
-			this.grp_WidgetOperation.Controls.Add(this.btn_LoadXML4WdigetLayout);
+			this.grp_WidgetOperation.Controls.Add(this.btn_LoadXML4WidgetLayout);
 			this.grp_WidgetOperation.Controls.Add(this.txt_WidgetLayout);
 			this.grp_WidgetOperation.Controls.Add(this.btn_LoadWidgetLayout);
 			this.grp_WidgetOperation.Controls.Add(this.btn_Move);
@@ -325,10 +325,10 @@ namespace ePadvisionTester
 			this.grp_WidgetOperation.Controls.Add(this.lbl_WidgetData);
 			this.grp_WidgetOperation.Controls.Add(this.txt_WidgetData);
 			this.grp_WidgetOperation.Controls.Add(this.num_WidgetSizeWidth);
-			this.grp_WidgetOperation.Controls.Add(this.num_WidetOrgPointY);
+			this.grp_WidgetOperation.Controls.Add(this.num_WidgetOrgPointY);
 			this.grp_WidgetOperation.Controls.Add(this.num_WidgetOrgPointX);
 			this.grp_WidgetOperation.Controls.Add(this.cmb_WidgetFont);
-			this.grp_WidgetOperation.Controls.Add(this.cmb_WigetType);
+			this.grp_WidgetOperation.Controls.Add(this.cmb_WidgetType);
 			this.grp_WidgetOperation.Controls.Add(this.lbl_WidgetBoard);
 			this.grp_WidgetOperation.Controls.Add(this.lbl_WidgetSize);
 			this.grp_WidgetOperation.Controls.Add(this.lbl_OrgPoint);
@@ -472,15 +472,15 @@ namespace ePadvisionTester
 			this.label31.TabIndex = 58;
 			this.label31.Text = "XML Def.:";
 			// 
-			// btn_LoadXML4WdigetLayout
+			// btn_LoadXML4WidgetLayout
 			// 
-			this.btn_LoadXML4WdigetLayout.Location = new System.Drawing.Point(635, 144);
-			this.btn_LoadXML4WdigetLayout.Name = "btn_LoadXML4WdigetLayout";
-			this.btn_LoadXML4WdigetLayout.Size = new System.Drawing.Size(89, 30);
-			this.btn_LoadXML4WdigetLayout.TabIndex = 57;
-			this.btn_LoadXML4WdigetLayout.Text = "Load File";
-			this.btn_LoadXML4WdigetLayout.UseVisualStyleBackColor = true;
-			this.btn_LoadXML4WdigetLayout.Click += new System.EventHandler(this.btn_LoadXML4WdigetLayout_Click);
+			this.btn_LoadXML4WidgetLayout.Location = new System.Drawing.Point(635, 144);
+			this.btn_LoadXML4WidgetLayout.Name = "btn_LoadXML4WidgetLayout";
+			this.btn_LoadXML4WidgetLayout.Size = new System.Drawing.Size(89, 30);
+			this.btn_LoadXML4WidgetLayout.TabIndex = 57;
+			this.btn_LoadXML4WidgetLayout.Text = "Load File";
+			this.btn_LoadXML4WidgetLayout.UseVisualStyleBackColor = true;
+			this.btn_LoadXML4WidgetLayout.Click += new System.EventHandler(this.btn_LoadXML4WidgetLayout_Click);
 			// 
 			// txt_WidgetLayout
 			// 
@@ -738,22 +738,22 @@ namespace ePadvisionTester
             0,
             0});
 			// 
-			// num_WidetOrgPointY
+			// num_WidgetOrgPointY
 			// 
-			this.num_WidetOrgPointY.Increment = new decimal(new int[] {
+			this.num_WidgetOrgPointY.Increment = new decimal(new int[] {
             5,
             0,
             0,
             0});
-			this.num_WidetOrgPointY.Location = new System.Drawing.Point(511, 35);
-			this.num_WidetOrgPointY.Maximum = new decimal(new int[] {
+			this.num_WidgetOrgPointY.Location = new System.Drawing.Point(511, 35);
+			this.num_WidgetOrgPointY.Maximum = new decimal(new int[] {
             271,
             0,
             0,
             0});
-			this.num_WidetOrgPointY.Name = "num_WidetOrgPointY";
-			this.num_WidetOrgPointY.Size = new System.Drawing.Size(45, 20);
-			this.num_WidetOrgPointY.TabIndex = 39;
+			this.num_WidgetOrgPointY.Name = "num_WidgetOrgPointY";
+			this.num_WidgetOrgPointY.Size = new System.Drawing.Size(45, 20);
+			this.num_WidgetOrgPointY.TabIndex = 39;
 			// 
 			// num_WidgetOrgPointX
 			// 
@@ -781,15 +781,15 @@ namespace ePadvisionTester
 			this.cmb_WidgetFont.Size = new System.Drawing.Size(103, 21);
 			this.cmb_WidgetFont.TabIndex = 30;
 			// 
-			// cmb_WigetType
+			// cmb_WidgetType
 			// 
-			this.cmb_WigetType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.cmb_WigetType.FormattingEnabled = true;
-			this.cmb_WigetType.Location = new System.Drawing.Point(58, 33);
-			this.cmb_WigetType.Name = "cmb_WigetType";
-			this.cmb_WigetType.Size = new System.Drawing.Size(66, 21);
-			this.cmb_WigetType.TabIndex = 29;
-			this.cmb_WigetType.SelectedIndexChanged += new System.EventHandler(this.cmb_WigetType_SelectedIndexChanged);
+			this.cmb_WidgetType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.cmb_WidgetType.FormattingEnabled = true;
+			this.cmb_WidgetType.Location = new System.Drawing.Point(58, 33);
+			this.cmb_WidgetType.Name = "cmb_WidgetType";
+			this.cmb_WidgetType.Size = new System.Drawing.Size(66, 21);
+			this.cmb_WidgetType.TabIndex = 29;
+			this.cmb_WidgetType.SelectedIndexChanged += new System.EventHandler(this.cmb_WidgetType_SelectedIndexChanged);
 			// 
 			// lbl_WidgetBoard
 			// 
@@ -1240,7 +1240,7 @@ namespace ePadvisionTester
 			this.grp_ScreenSaver.Controls.Add(this.btn_SSStoreSettings);
 			this.grp_ScreenSaver.Controls.Add(this.label19);
 			this.grp_ScreenSaver.Controls.Add(this.pic_SS);
-			this.grp_ScreenSaver.Controls.Add(this.btn_SSDeletImage);
+			this.grp_ScreenSaver.Controls.Add(this.btn_SSDeleteImage);
 			this.grp_ScreenSaver.Controls.Add(this.label17);
 			this.grp_ScreenSaver.Controls.Add(this.btn_SSAddImage);
 			this.grp_ScreenSaver.Controls.Add(this.label16);
@@ -1381,15 +1381,15 @@ namespace ePadvisionTester
 			this.pic_SS.TabIndex = 74;
 			this.pic_SS.TabStop = false;
 			// 
-			// btn_SSDeletImage
+			// btn_SSDeleteImage
 			// 
-			this.btn_SSDeletImage.Location = new System.Drawing.Point(244, 103);
-			this.btn_SSDeletImage.Name = "btn_SSDeletImage";
-			this.btn_SSDeletImage.Size = new System.Drawing.Size(60, 27);
-			this.btn_SSDeletImage.TabIndex = 42;
-			this.btn_SSDeletImage.Text = "Delete";
-			this.btn_SSDeletImage.UseVisualStyleBackColor = true;
-			this.btn_SSDeletImage.Click += new System.EventHandler(this.btn_SSDeletImage_Click);
+			this.btn_SSDeleteImage.Location = new System.Drawing.Point(244, 103);
+			this.btn_SSDeleteImage.Name = "btn_SSDeleteImage";
+			this.btn_SSDeleteImage.Size = new System.Drawing.Size(60, 27);
+			this.btn_SSDeleteImage.TabIndex = 42;
+			this.btn_SSDeleteImage.Text = "Delete";
+			this.btn_SSDeleteImage.UseVisualStyleBackColor = true;
+			this.btn_SSDeleteImage.Click += new System.EventHandler(this.btn_SSDeleteImage_Click);
 			// 
 			// label17
 			// 
@@ -1603,7 +1603,7 @@ namespace ePadvisionTester
 			this.contextMenuStrip_Signature.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.toolStripMenuItem_LCDBackgroundColor,
             this.toolStripSeparator1,
-            this.toolStripMenuItem_SignaturSave,
+            this.toolStripMenuItem_SignatureSave,
             this.toolStripMenuItem_SpecifyFile});
 			this.contextMenuStrip_Signature.Name = "contextMenuStrip_Signature";
 			this.contextMenuStrip_Signature.Size = new System.Drawing.Size(193, 76);
@@ -1620,12 +1620,12 @@ namespace ePadvisionTester
 			this.toolStripSeparator1.Name = "toolStripSeparator1";
 			this.toolStripSeparator1.Size = new System.Drawing.Size(189, 6);
 			// 
-			// toolStripMenuItem_SignaturSave
+			// toolStripMenuItem_SignatureSave
 			// 
-			this.toolStripMenuItem_SignaturSave.Name = "toolStripMenuItem_SignaturSave";
-			this.toolStripMenuItem_SignaturSave.Size = new System.Drawing.Size(192, 22);
-			this.toolStripMenuItem_SignaturSave.Text = "Save Signature Points";
-			this.toolStripMenuItem_SignaturSave.Click += new System.EventHandler(this.toolStripMenuItem_SignaturSave_Click);
+			this.toolStripMenuItem_SignatureSave.Name = "toolStripMenuItem_SignatureSave";
+			this.toolStripMenuItem_SignatureSave.Size = new System.Drawing.Size(192, 22);
+			this.toolStripMenuItem_SignatureSave.Text = "Save Signature Points";
+			this.toolStripMenuItem_SignatureSave.Click += new System.EventHandler(this.toolStripMenuItem_SignatureSave_Click);
 			// 
 			// toolStripMenuItem_SpecifyFile
 			// 
@@ -1808,15 +1808,15 @@ namespace ePadvisionTester
 			this.btn_GetDevice.UseVisualStyleBackColor = true;
 			this.btn_GetDevice.Click += new System.EventHandler(this.btn_GetDevice_Click);
 			// 
-			// btn_GetSigantureDataRange
+			// btn_GetSignatureDataRange
 			// 
-			this.btn_GetSigantureDataRange.Location = new System.Drawing.Point(170, 38);
-			this.btn_GetSigantureDataRange.Name = "btn_GetSigantureDataRange";
-			this.btn_GetSigantureDataRange.Size = new System.Drawing.Size(159, 25);
-			this.btn_GetSigantureDataRange.TabIndex = 86;
-			this.btn_GetSigantureDataRange.Text = "SignatureDataRange";
-			this.btn_GetSigantureDataRange.UseVisualStyleBackColor = true;
-			this.btn_GetSigantureDataRange.Click += new System.EventHandler(this.btn_GetSigantureDataRange_Click);
+			this.btn_GetSignatureDataRange.Location = new System.Drawing.Point(170, 38);
+			this.btn_GetSignatureDataRange.Name = "btn_GetSignatureDataRange";
+			this.btn_GetSignatureDataRange.Size = new System.Drawing.Size(159, 25);
+			this.btn_GetSignatureDataRange.TabIndex = 86;
+			this.btn_GetSignatureDataRange.Text = "SignatureDataRange";
+			this.btn_GetSignatureDataRange.UseVisualStyleBackColor = true;
+			this.btn_GetSignatureDataRange.Click += new System.EventHandler(this.btn_GetSignatureDataRange_Click);
 			// 
 			// btn_LCDPixels
 			// 
@@ -1944,7 +1944,7 @@ namespace ePadvisionTester
 			this.grpDefaults.Controls.Add(this.chk_DesktopColors);
 			this.grpDefaults.Controls.Add(this.chk_FactoryDefault);
 			this.grpDefaults.Controls.Add(this.btn_SetDefault);
-			this.grpDefaults.Controls.Add(this.chk_BackLigh);
+			this.grpDefaults.Controls.Add(this.chk_BackLight);
 			this.grpDefaults.Controls.Add(this.chk_InkRegion);
 			this.grpDefaults.Controls.Add(this.chk_ReportRate);
 			this.grpDefaults.Controls.Add(this.chk_SysCal);
@@ -1985,15 +1985,15 @@ namespace ePadvisionTester
 			this.btn_SetDefault.UseVisualStyleBackColor = true;
 			this.btn_SetDefault.Click += new System.EventHandler(this.btn_SetDefault_Click);
 			// 
-			// chk_BackLigh
+			// chk_BackLight
 			// 
-			this.chk_BackLigh.AutoSize = true;
-			this.chk_BackLigh.Location = new System.Drawing.Point(75, 48);
-			this.chk_BackLigh.Name = "chk_BackLigh";
-			this.chk_BackLigh.Size = new System.Drawing.Size(77, 17);
-			this.chk_BackLigh.TabIndex = 4;
-			this.chk_BackLigh.Text = "Back Light";
-			this.chk_BackLigh.UseVisualStyleBackColor = true;
+			this.chk_BackLight.AutoSize = true;
+			this.chk_BackLight.Location = new System.Drawing.Point(75, 48);
+			this.chk_BackLight.Name = "chk_BackLight";
+			this.chk_BackLight.Size = new System.Drawing.Size(77, 17);
+			this.chk_BackLight.TabIndex = 4;
+			this.chk_BackLight.Text = "Back Light";
+			this.chk_BackLight.UseVisualStyleBackColor = true;
 			// 
 			// chk_InkRegion
 			// 
@@ -2126,7 +2126,7 @@ namespace ePadvisionTester
 			// 
 			// grp_BKImage
 			// 
-			this.grp_BKImage.Controls.Add(this.chk_BKImageEnble);
+			this.grp_BKImage.Controls.Add(this.chk_BKImageEnable);
 			this.grp_BKImage.Controls.Add(this.btn_BKImageEnable);
 			this.grp_BKImage.Controls.Add(this.btn_setBKImage);
 			this.grp_BKImage.Location = new System.Drawing.Point(78, 174);
@@ -2136,17 +2136,17 @@ namespace ePadvisionTester
 			this.grp_BKImage.TabStop = false;
 			this.grp_BKImage.Text = "BK Image";
 			// 
-			// chk_BKImageEnble
+			// chk_BKImageEnable
 			// 
-			this.chk_BKImageEnble.AutoSize = true;
-			this.chk_BKImageEnble.Checked = true;
-			this.chk_BKImageEnble.CheckState = System.Windows.Forms.CheckState.Checked;
-			this.chk_BKImageEnble.Location = new System.Drawing.Point(12, 43);
-			this.chk_BKImageEnble.Name = "chk_BKImageEnble";
-			this.chk_BKImageEnble.Size = new System.Drawing.Size(78, 17);
-			this.chk_BKImageEnble.TabIndex = 54;
-			this.chk_BKImageEnble.Text = "True/False";
-			this.chk_BKImageEnble.UseVisualStyleBackColor = true;
+			this.chk_BKImageEnable.AutoSize = true;
+			this.chk_BKImageEnable.Checked = true;
+			this.chk_BKImageEnable.CheckState = System.Windows.Forms.CheckState.Checked;
+			this.chk_BKImageEnable.Location = new System.Drawing.Point(12, 43);
+			this.chk_BKImageEnable.Name = "chk_BKImageEnable";
+			this.chk_BKImageEnable.Size = new System.Drawing.Size(78, 17);
+			this.chk_BKImageEnable.TabIndex = 54;
+			this.chk_BKImageEnable.Text = "True/False";
+			this.chk_BKImageEnable.UseVisualStyleBackColor = true;
 			// 
 			// grp_FileSystem
 			// 
@@ -2219,15 +2219,15 @@ namespace ePadvisionTester
 			this.label33.TabIndex = 104;
 			this.label33.Text = "GUID:";
 			// 
-			// btn_BustomizedBackgroudImageID
+			// btn_CustomizedBackgroundImageID
 			// 
-			this.btn_BustomizedBackgroudImageID.Location = new System.Drawing.Point(226, 35);
-			this.btn_BustomizedBackgroudImageID.Name = "btn_BustomizedBackgroudImageID";
-			this.btn_BustomizedBackgroudImageID.Size = new System.Drawing.Size(169, 25);
-			this.btn_BustomizedBackgroudImageID.TabIndex = 104;
-			this.btn_BustomizedBackgroudImageID.Text = "CustomizedBackgroundImageID";
-			this.btn_BustomizedBackgroudImageID.UseVisualStyleBackColor = true;
-			this.btn_BustomizedBackgroudImageID.Click += new System.EventHandler(this.btn_BustomizedBackgroudImageID_Click);
+			this.btn_CustomizedBackgroundImageID.Location = new System.Drawing.Point(226, 35);
+			this.btn_CustomizedBackgroundImageID.Name = "btn_CustomizedBackgroundImageID";
+			this.btn_CustomizedBackgroundImageID.Size = new System.Drawing.Size(169, 25);
+			this.btn_CustomizedBackgroundImageID.TabIndex = 104;
+			this.btn_CustomizedBackgroundImageID.Text = "CustomizedBackgroundImageID";
+			this.btn_CustomizedBackgroundImageID.UseVisualStyleBackColor = true;
+			this.btn_CustomizedBackgroundImageID.Click += new System.EventHandler(this.btn_CustomizedBackgroundImageID_Click);
 			// 
 			// btn_CustomizedBKImageEnable
 			// 
@@ -2269,21 +2269,21 @@ namespace ePadvisionTester
 			this.btn_GetGUISerialNum.UseVisualStyleBackColor = true;
 			this.btn_GetGUISerialNum.Click += new System.EventHandler(this.btn_GetGUISerialNum_Click);
 			// 
-			// chk_CustomizedBKImageEnble
+			// chk_CustomizedBKImageEnable
 			// 
-			this.chk_CustomizedBKImageEnble.AutoSize = true;
-			this.chk_CustomizedBKImageEnble.Location = new System.Drawing.Point(6, 43);
-			this.chk_CustomizedBKImageEnble.Name = "chk_CustomizedBKImageEnble";
-			this.chk_CustomizedBKImageEnble.Size = new System.Drawing.Size(78, 17);
-			this.chk_CustomizedBKImageEnble.TabIndex = 107;
-			this.chk_CustomizedBKImageEnble.Text = "True/False";
-			this.chk_CustomizedBKImageEnble.UseVisualStyleBackColor = true;
+			this.chk_CustomizedBKImageEnable.AutoSize = true;
+			this.chk_CustomizedBKImageEnable.Location = new System.Drawing.Point(6, 43);
+			this.chk_CustomizedBKImageEnable.Name = "chk_CustomizedBKImageEnable";
+			this.chk_CustomizedBKImageEnable.Size = new System.Drawing.Size(78, 17);
+			this.chk_CustomizedBKImageEnable.TabIndex = 107;
+			this.chk_CustomizedBKImageEnable.Text = "True/False";
+			this.chk_CustomizedBKImageEnable.UseVisualStyleBackColor = true;
 			// 
 			// grp_CustomizedBKImage
 			// 
 			this.grp_CustomizedBKImage.Controls.Add(this.btn_setCustomizedBKImage);
-			this.grp_CustomizedBKImage.Controls.Add(this.chk_CustomizedBKImageEnble);
-			this.grp_CustomizedBKImage.Controls.Add(this.btn_BustomizedBackgroudImageID);
+			this.grp_CustomizedBKImage.Controls.Add(this.chk_CustomizedBKImageEnable);
+			this.grp_CustomizedBKImage.Controls.Add(this.btn_CustomizedBackgroundImageID);
 			this.grp_CustomizedBKImage.Controls.Add(this.txt_CustomizedBKImageGUID);
 			this.grp_CustomizedBKImage.Controls.Add(this.label33);
 			this.grp_CustomizedBKImage.Controls.Add(this.btn_CustomizedBKImageEnable);
@@ -2316,7 +2316,7 @@ namespace ePadvisionTester
 			this.Controls.Add(this.btn_GetSerialNumber);
 			this.Controls.Add(this.grp_Calibration);
 			this.Controls.Add(this.num_BKImageY);
-			this.Controls.Add(this.btn_GetSigantureDataRange);
+			this.Controls.Add(this.btn_GetSignatureDataRange);
 			this.Controls.Add(this.btn_GetDevice);
 			this.Controls.Add(this.groupBox4);
 			this.Controls.Add(this.lbl_ImageFiles);
@@ -2355,7 +2355,7 @@ namespace ePadvisionTester
 			((System.ComponentModel.ISupportInitialize)(this.num_WidgetID)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.num_WidgetSizeHeight)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.num_WidgetSizeWidth)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.num_WidetOrgPointY)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.num_WidgetOrgPointY)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.num_WidgetOrgPointX)).EndInit();
 			this.groupBox2.ResumeLayout(false);
 			this.groupBox2.PerformLayout();
@@ -2417,7 +2417,7 @@ namespace ePadvisionTester
 		private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem_GetValue;
 		private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem_SetValue;
 		private System.Windows.Forms.Label label31;
-		private System.Windows.Forms.Button btn_LoadXML4WdigetLayout;
+		private System.Windows.Forms.Button btn_LoadXML4WidgetLayout;
 		private System.Windows.Forms.TextBox txt_WidgetLayout;
 		private System.Windows.Forms.Button btn_LoadWidgetLayout;
 		private System.Windows.Forms.Button btn_Move;
@@ -2438,10 +2438,10 @@ namespace ePadvisionTester
 		private System.Windows.Forms.NumericUpDown num_WidgetID;
 		private System.Windows.Forms.NumericUpDown num_WidgetSizeHeight;
 		private System.Windows.Forms.NumericUpDown num_WidgetSizeWidth;
-		private System.Windows.Forms.NumericUpDown num_WidetOrgPointY;
+		private System.Windows.Forms.NumericUpDown num_WidgetOrgPointY;
 		private System.Windows.Forms.NumericUpDown num_WidgetOrgPointX;
 		private System.Windows.Forms.ComboBox cmb_WidgetFont;
-		private System.Windows.Forms.ComboBox cmb_WigetType;
+		private System.Windows.Forms.ComboBox cmb_WidgetType;
 		private System.Windows.Forms.Label lbl_WidgetBoard;
 		private System.Windows.Forms.Label lbl_WidgetSize;
 		private System.Windows.Forms.Label lbl_OrgPoint;
@@ -2493,7 +2493,7 @@ namespace ePadvisionTester
 		private System.Windows.Forms.Button btn_SSStoreSettings;
 		private System.Windows.Forms.Label label19;
 		private System.Windows.Forms.PictureBox pic_SS;
-		private System.Windows.Forms.Button btn_SSDeletImage;
+		private System.Windows.Forms.Button btn_SSDeleteImage;
 		private System.Windows.Forms.Label label17;
 		private System.Windows.Forms.Button btn_SSAddImage;
 		private System.Windows.Forms.Label label16;
@@ -2516,7 +2516,7 @@ namespace ePadvisionTester
 		private System.Windows.Forms.ContextMenuStrip contextMenuStrip_Signature;
 		private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem_LCDBackgroundColor;
 		private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
-		private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem_SignaturSave;
+		private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem_SignatureSave;
 		private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem_SpecifyFile;
 		private System.Windows.Forms.Label label23;
 		private System.Windows.Forms.Label label1;
@@ -2531,7 +2531,7 @@ namespace ePadvisionTester
 		private System.Windows.Forms.Label label25;
 		private System.Windows.Forms.Label label26;
 		private System.Windows.Forms.Button btn_GetDevice;
-		private System.Windows.Forms.Button btn_GetSigantureDataRange;
+		private System.Windows.Forms.Button btn_GetSignatureDataRange;
 		private System.Windows.Forms.Button btn_LCDPixels;
 		private System.Windows.Forms.Button btn_CancelCalibration;
 		private System.Windows.Forms.Button btn_SetNormalMode;
@@ -2548,7 +2548,7 @@ namespace ePadvisionTester
 		private System.Windows.Forms.CheckBox chk_DesktopColors;
 		private System.Windows.Forms.CheckBox chk_FactoryDefault;
 		private System.Windows.Forms.Button btn_SetDefault;
-		private System.Windows.Forms.CheckBox chk_BackLigh;
+		private System.Windows.Forms.CheckBox chk_BackLight;
 		private System.Windows.Forms.CheckBox chk_InkRegion;
 		private System.Windows.Forms.CheckBox chk_ReportRate;
 		private System.Windows.Forms.CheckBox chk_SysCal;
@@ -2563,7 +2563,7 @@ namespace ePadvisionTester
 		private System.Windows.Forms.Button btn_setBKImage;
 		private System.Windows.Forms.Button btn_BKImageEnable;
 		private System.Windows.Forms.GroupBox grp_BKImage;
-		private System.Windows.Forms.CheckBox chk_BKImageEnble;
+		private System.Windows.Forms.CheckBox chk_BKImageEnable;
 		private System.Windows.Forms.GroupBox grp_FileSystem;
 		private System.Windows.Forms.Button btn_FSAvailableSpace;
 		private System.Windows.Forms.Button btn_FSReset;
@@ -2571,12 +2571,12 @@ namespace ePadvisionTester
 		private System.Windows.Forms.GroupBox grp_Calibration;
 		private System.Windows.Forms.TextBox txt_CustomizedBKImageGUID;
 		private System.Windows.Forms.Label label33;
-		private System.Windows.Forms.Button btn_BustomizedBackgroudImageID;
+		private System.Windows.Forms.Button btn_CustomizedBackgroundImageID;
 		private System.Windows.Forms.Button btn_CustomizedBKImageEnable;
 		private System.Windows.Forms.Button btn_setCustomizedBKImage;
 		private System.Windows.Forms.Button btn_GetSerialNumber;
 		private System.Windows.Forms.Button btn_GetGUISerialNum;
-		private System.Windows.Forms.CheckBox chk_CustomizedBKImageEnble;
+		private System.Windows.Forms.CheckBox chk_CustomizedBKImageEnable;
 		private System.Windows.Forms.GroupBox grp_CustomizedBKImage;
 	}
 }

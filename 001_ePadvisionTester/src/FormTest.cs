@@ -63,7 +63,7 @@ namespace ePadvisionTester
 			// Index 0 is source 1 (flash) and index 1 is source 2 (RAM) for the font buttons.
 			FillCombo(cmb_sourceBox, new string[] { "Flash", "RAM" });
 			FillCombo(cmb_WidgetFont, _fontIDs);
-			FillCombo(cmb_WigetType, Enum.GetValues(typeof(WidgetType)));
+			FillCombo(cmb_WidgetType, Enum.GetValues(typeof(WidgetType)));
 			FillCombo(cmb_Effect, Enum.GetValues(typeof(WidgetEffect)));
 			FillCombo(cmb_SSMode, Enum.GetValues(typeof(ScreenSaverMode)));
 			FillCombo(cmb_ReportRate, Enum.GetValues(typeof(ReportRate)));
@@ -278,7 +278,7 @@ namespace ePadvisionTester
 		private void btn_CustomizedBKImageEnable_Click(object sender, System.EventArgs e)
 		{
 			try 
-			{ ePadInstance.SignaturePad.EnableCustomizedBackgroundImage = this.chk_CustomizedBKImageEnble.Checked ; }
+			{ ePadInstance.SignaturePad.EnableCustomizedBackgroundImage = this.chk_CustomizedBKImageEnable.Checked ; }
 			catch (ePadException epe)
 			{ MessageBox.Show(epe.Message,"ePad-visionTester"); }
 		}
@@ -291,8 +291,8 @@ namespace ePadvisionTester
 			{ MessageBox.Show("Exception happened", "ePad-visionTester"); }
 		}
 
-		// Get the customizedBackgroudImageID of the ePad-vision device
-		private void btn_BustomizedBackgroudImageID_Click(object sender, System.EventArgs e)
+		// Get the customizedBackgroundImageID of the ePad-vision device
+		private void btn_CustomizedBackgroundImageID_Click(object sender, System.EventArgs e)
 		{
 			try { MessageBox.Show(ePadInstance.SignaturePad.CustomizedBackgroundImageID.ToString(), "ePad-visionTester"); }
 			catch (ePadException epe)
@@ -698,7 +698,7 @@ namespace ePadvisionTester
 			{ MessageBox.Show(epe.Message,"ePad-visionTester"); }
 		}
 
-		private void btn_GetSigantureDataRange_Click(object sender, System.EventArgs e)
+		private void btn_GetSignatureDataRange_Click(object sender, System.EventArgs e)
 		{
 			try { MessageBox.Show(ePadInstance.SignatureDataRange.ToString(), "ePad-visionTester"); }
 			catch (ePadException epe)
@@ -758,7 +758,7 @@ namespace ePadvisionTester
 			if (this.chk_SysCal.Checked) items |= DefaultItems.SystemCalibration;
 			if (this.chk_ReportRate.Checked) items |= DefaultItems.ReportRate;
 			if (this.chk_InkRegion.Checked) items |= DefaultItems.InkRegion;
-			if (this.chk_BackLigh.Checked) items |= DefaultItems.BackLight;
+			if (this.chk_BackLight.Checked) items |= DefaultItems.BackLight;
 			if (this.chk_DesktopColors.Checked) items |= DefaultItems.DesktopColors;
 			try { ePadInstance.SetDefault(items); }
 			catch (ePadException epe)
@@ -826,7 +826,7 @@ namespace ePadvisionTester
 
 		}
 
-		private void cmb_WigetType_SelectedIndexChanged(object sender, System.EventArgs e)
+		private void cmb_WidgetType_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
 
 		}
@@ -867,9 +867,9 @@ namespace ePadvisionTester
 		{
 			try 
 			{
-				LCDPixelRange range = new LCDPixelRange((short)this.num_WidgetOrgPointX.Value, (short)this.num_WidetOrgPointY.Value,
+				LCDPixelRange range = new LCDPixelRange((short)this.num_WidgetOrgPointX.Value, (short)this.num_WidgetOrgPointY.Value,
 					(short)this.num_WidgetSizeWidth.Value, (short)this.num_WidgetSizeHeight.Value);
-				ePadInstance.Widgets.CreateWidget((int)this.num_WidgetID.Value, (WidgetType)this.cmb_WigetType.SelectedItem,
+				ePadInstance.Widgets.CreateWidget((int)this.num_WidgetID.Value, (WidgetType)this.cmb_WidgetType.SelectedItem,
 					(int)this.num_Group.Value, _fontIDs[this.cmb_WidgetFont.SelectedIndex], this.txt_Text.Text,
 					this.Tag_BGColor.BackColor, this.Tag_FGColor.BackColor, (WidgetEffect)this.cmb_Effect.SelectedItem, range);
 			}
@@ -889,7 +889,7 @@ namespace ePadvisionTester
 			try 
 			{
 				ePadInstance.Widgets.MoveWidget((int)this.num_WidgetID.Value, 
-					(short)this.num_WidgetOrgPointX.Value, (short)this.num_WidetOrgPointY.Value);
+					(short)this.num_WidgetOrgPointX.Value, (short)this.num_WidgetOrgPointY.Value);
 			}
 			catch (ePadException epe)
 			{ MessageBox.Show(epe.Message,"ePad-vision Tester"); }
@@ -939,7 +939,7 @@ namespace ePadvisionTester
 			txt_WidgetData.AppendText(string.Format("Widget {0}: {1}\r\n", e.Id, what));
 		}
 
-		private void btn_LoadXML4WdigetLayout_Click(object sender, System.EventArgs e)
+		private void btn_LoadXML4WidgetLayout_Click(object sender, System.EventArgs e)
 		{
 			OpenFileDialog fileDlg = new OpenFileDialog();
 			fileDlg.Filter = "XML Files (*.xml)|*.xml|All files (*.*)|*.*";
@@ -1004,7 +1004,7 @@ namespace ePadvisionTester
 
 		private void btn_BKImageEnable_Click(object sender, System.EventArgs e)
 		{
-			try { ePadInstance.SignaturePad.EnableBackgroundImage = this.chk_BKImageEnble.Checked; }
+			try { ePadInstance.SignaturePad.EnableBackgroundImage = this.chk_BKImageEnable.Checked; }
 			catch (ePadException epe)
 			{ MessageBox.Show(epe.Message,"ePad-visionTester"); }
 		}
@@ -1094,7 +1094,7 @@ namespace ePadvisionTester
 		}
 
 		// One point per line, "x y touch", since the last Clear Ink
-		private void toolStripMenuItem_SignaturSave_Click(object sender, System.EventArgs e)
+		private void toolStripMenuItem_SignatureSave_Click(object sender, System.EventArgs e)
 		{
 			if (_signatureFile == null)
 			{
@@ -1250,7 +1250,7 @@ namespace ePadvisionTester
 			}
 		}
 
-		private void btn_SSDeletImage_Click(object sender, System.EventArgs e)
+		private void btn_SSDeleteImage_Click(object sender, System.EventArgs e)
 		{
 			if (lst_SSFileName.SelectedItem != null)
 			{

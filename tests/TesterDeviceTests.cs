@@ -39,7 +39,7 @@ namespace Tests
 		{
 			Open();
 			Assert.Equal("EPV-0480-27215", Message("btn_GetSerialNumber"));
-			Assert.True(Guid.TryParse(Message("btn_GetGUISerialNum"), out Guid serial) && serial != Guid.Empty);
+			Assert.True(Guid.TryParse(Message("btn_GetSerialNumberGUID"), out Guid serial) && serial != Guid.Empty);
 			Assert.Equal("Firmware 2.1.4, upgrade flag off", Message("btn_GetFWInfo"));
 			Assert.StartsWith("ePad-vision, LCD 480x272, flash 4096 KB, RAM 512 KB", Message("btn_GetPadInfo"));
 			Assert.Equal("LCD pixels: 480 x 272", Message("btn_LCDPixels"));

@@ -53,7 +53,7 @@ namespace Tests
 		public void InkSettingsAreSetAndReadBack()
 		{
 			Open();
-			CheckBox enable = Get<CheckBox>("chk_InkEnable"), trail = Get<CheckBox>("chk_InkTail");
+			CheckBox enable = Get<CheckBox>("chk_InkEnable"), trail = Get<CheckBox>("chk_InkTrail");
 			NumericUpDown x = Get<NumericUpDown>("num_InkOrgX"), width = Get<NumericUpDown>("num_InkWidth"),
 				penWidth = Get<NumericUpDown>("num_InkPenWidth"), erase = Get<NumericUpDown>("num_AutoErase"),
 				backLight = Get<NumericUpDown>("num_BackLightLevel");

@@ -65,7 +65,7 @@ namespace ePadvisionTester
       this.num_WidgetOrgPointX = new System.Windows.Forms.NumericUpDown();
       this.cmb_WidgetFont = new System.Windows.Forms.ComboBox();
       this.cmb_WidgetType = new System.Windows.Forms.ComboBox();
-      this.lbl_WidgetBoard = new System.Windows.Forms.Label();
+      this.lbl_WidgetEffect = new System.Windows.Forms.Label();
       this.lbl_WidgetSize = new System.Windows.Forms.Label();
       this.lbl_OrgPoint = new System.Windows.Forms.Label();
       this.lbl_FGColor = new System.Windows.Forms.Label();
@@ -93,7 +93,7 @@ namespace ePadvisionTester
       this.btn_ClearInkRegion = new System.Windows.Forms.Button();
       this.chk_InkTransform = new System.Windows.Forms.CheckBox();
       this.label6 = new System.Windows.Forms.Label();
-      this.chk_InkTail = new System.Windows.Forms.CheckBox();
+      this.chk_InkTrail = new System.Windows.Forms.CheckBox();
       this.num_InkHeight = new System.Windows.Forms.NumericUpDown();
       this.chk_InkEnable = new System.Windows.Forms.CheckBox();
       this.num_InkWidth = new System.Windows.Forms.NumericUpDown();
@@ -198,7 +198,7 @@ namespace ePadvisionTester
       this.btn_CustomizedBKImageEnable = new System.Windows.Forms.Button();
       this.btn_setCustomizedBKImage = new System.Windows.Forms.Button();
       this.btn_GetSerialNumber = new System.Windows.Forms.Button();
-      this.btn_GetGUISerialNum = new System.Windows.Forms.Button();
+      this.btn_GetSerialNumberGUID = new System.Windows.Forms.Button();
       this.chk_CustomizedBKImageEnable = new System.Windows.Forms.CheckBox();
       this.grp_CustomizedBKImage = new System.Windows.Forms.GroupBox();
 			this.grp_WidgetOperation.SuspendLayout();
@@ -329,7 +329,7 @@ namespace ePadvisionTester
 			this.grp_WidgetOperation.Controls.Add(this.num_WidgetOrgPointX);
 			this.grp_WidgetOperation.Controls.Add(this.cmb_WidgetFont);
 			this.grp_WidgetOperation.Controls.Add(this.cmb_WidgetType);
-			this.grp_WidgetOperation.Controls.Add(this.lbl_WidgetBoard);
+			this.grp_WidgetOperation.Controls.Add(this.lbl_WidgetEffect);
 			this.grp_WidgetOperation.Controls.Add(this.lbl_WidgetSize);
 			this.grp_WidgetOperation.Controls.Add(this.lbl_OrgPoint);
 			this.grp_WidgetOperation.Controls.Add(this.lbl_FGColor);
@@ -791,14 +791,14 @@ namespace ePadvisionTester
 			this.cmb_WidgetType.TabIndex = 29;
 			this.cmb_WidgetType.SelectedIndexChanged += new System.EventHandler(this.cmb_WidgetType_SelectedIndexChanged);
 			// 
-			// lbl_WidgetBoard
+			// lbl_WidgetEffect
 			// 
-			this.lbl_WidgetBoard.AutoSize = true;
-			this.lbl_WidgetBoard.Location = new System.Drawing.Point(394, 15);
-			this.lbl_WidgetBoard.Name = "lbl_WidgetBoard";
-			this.lbl_WidgetBoard.Size = new System.Drawing.Size(38, 13);
-			this.lbl_WidgetBoard.TabIndex = 28;
-			this.lbl_WidgetBoard.Text = "Effect:";
+			this.lbl_WidgetEffect.AutoSize = true;
+			this.lbl_WidgetEffect.Location = new System.Drawing.Point(394, 15);
+			this.lbl_WidgetEffect.Name = "lbl_WidgetEffect";
+			this.lbl_WidgetEffect.Size = new System.Drawing.Size(38, 13);
+			this.lbl_WidgetEffect.TabIndex = 28;
+			this.lbl_WidgetEffect.Text = "Effect:";
 			// 
 			// lbl_WidgetSize
 			// 
@@ -927,7 +927,7 @@ namespace ePadvisionTester
 			this.groupBox2.Controls.Add(this.btn_ClearInkRegion);
 			this.groupBox2.Controls.Add(this.chk_InkTransform);
 			this.groupBox2.Controls.Add(this.label6);
-			this.groupBox2.Controls.Add(this.chk_InkTail);
+			this.groupBox2.Controls.Add(this.chk_InkTrail);
 			this.groupBox2.Controls.Add(this.num_InkHeight);
 			this.groupBox2.Controls.Add(this.chk_InkEnable);
 			this.groupBox2.Controls.Add(this.num_InkWidth);
@@ -1090,15 +1090,15 @@ namespace ePadvisionTester
 			this.label6.TabIndex = 61;
 			this.label6.Text = "Y:";
 			// 
-			// chk_InkTail
+			// chk_InkTrail
 			// 
-			this.chk_InkTail.AutoSize = true;
-			this.chk_InkTail.Location = new System.Drawing.Point(6, 39);
-			this.chk_InkTail.Name = "chk_InkTail";
-			this.chk_InkTail.Size = new System.Drawing.Size(46, 17);
-			this.chk_InkTail.TabIndex = 1;
-			this.chk_InkTail.Text = "Trail";
-			this.chk_InkTail.UseVisualStyleBackColor = true;
+			this.chk_InkTrail.AutoSize = true;
+			this.chk_InkTrail.Location = new System.Drawing.Point(6, 39);
+			this.chk_InkTrail.Name = "chk_InkTrail";
+			this.chk_InkTrail.Size = new System.Drawing.Size(46, 17);
+			this.chk_InkTrail.TabIndex = 1;
+			this.chk_InkTrail.Text = "Trail";
+			this.chk_InkTrail.UseVisualStyleBackColor = true;
 			// 
 			// num_InkHeight
 			// 
@@ -2259,15 +2259,15 @@ namespace ePadvisionTester
 			this.btn_GetSerialNumber.UseVisualStyleBackColor = true;
 			this.btn_GetSerialNumber.Click += new System.EventHandler(this.btn_GetSerialNumber_Click);
 			// 
-			// btn_GetGUISerialNum
+			// btn_GetSerialNumberGUID
 			// 
-			this.btn_GetGUISerialNum.Location = new System.Drawing.Point(237, 62);
-			this.btn_GetGUISerialNum.Name = "btn_GetGUISerialNum";
-			this.btn_GetGUISerialNum.Size = new System.Drawing.Size(108, 25);
-			this.btn_GetGUISerialNum.TabIndex = 104;
-			this.btn_GetGUISerialNum.Text = "SerialNumberGUID";
-			this.btn_GetGUISerialNum.UseVisualStyleBackColor = true;
-			this.btn_GetGUISerialNum.Click += new System.EventHandler(this.btn_GetGUISerialNum_Click);
+			this.btn_GetSerialNumberGUID.Location = new System.Drawing.Point(237, 62);
+			this.btn_GetSerialNumberGUID.Name = "btn_GetSerialNumberGUID";
+			this.btn_GetSerialNumberGUID.Size = new System.Drawing.Size(108, 25);
+			this.btn_GetSerialNumberGUID.TabIndex = 104;
+			this.btn_GetSerialNumberGUID.Text = "SerialNumberGUID";
+			this.btn_GetSerialNumberGUID.UseVisualStyleBackColor = true;
+			this.btn_GetSerialNumberGUID.Click += new System.EventHandler(this.btn_GetSerialNumberGUID_Click);
 			// 
 			// chk_CustomizedBKImageEnable
 			// 
@@ -2306,7 +2306,7 @@ namespace ePadvisionTester
 			this.Controls.Add(this.btn_Reset);
 			this.Controls.Add(this.txt_FWUpgradePW);
 			this.Controls.Add(this.grp_FileSystem);
-			this.Controls.Add(this.btn_GetGUISerialNum);
+			this.Controls.Add(this.btn_GetSerialNumberGUID);
 			this.Controls.Add(this.groupBox3);
 			this.Controls.Add(this.num_BKImageX);
 			this.Controls.Add(this.btn_LCDPixels);
@@ -2442,7 +2442,7 @@ namespace ePadvisionTester
 		private System.Windows.Forms.NumericUpDown num_WidgetOrgPointX;
 		private System.Windows.Forms.ComboBox cmb_WidgetFont;
 		private System.Windows.Forms.ComboBox cmb_WidgetType;
-		private System.Windows.Forms.Label lbl_WidgetBoard;
+		private System.Windows.Forms.Label lbl_WidgetEffect;
 		private System.Windows.Forms.Label lbl_WidgetSize;
 		private System.Windows.Forms.Label lbl_OrgPoint;
 		private System.Windows.Forms.Label lbl_FGColor;
@@ -2470,7 +2470,7 @@ namespace ePadvisionTester
 		private System.Windows.Forms.Button btn_ClearInkRegion;
 		private System.Windows.Forms.CheckBox chk_InkTransform;
 		private System.Windows.Forms.Label label6;
-		private System.Windows.Forms.CheckBox chk_InkTail;
+		private System.Windows.Forms.CheckBox chk_InkTrail;
 		private System.Windows.Forms.NumericUpDown num_InkHeight;
 		private System.Windows.Forms.CheckBox chk_InkEnable;
 		private System.Windows.Forms.NumericUpDown num_InkWidth;
@@ -2575,7 +2575,7 @@ namespace ePadvisionTester
 		private System.Windows.Forms.Button btn_CustomizedBKImageEnable;
 		private System.Windows.Forms.Button btn_setCustomizedBKImage;
 		private System.Windows.Forms.Button btn_GetSerialNumber;
-		private System.Windows.Forms.Button btn_GetGUISerialNum;
+		private System.Windows.Forms.Button btn_GetSerialNumberGUID;
 		private System.Windows.Forms.CheckBox chk_CustomizedBKImageEnable;
 		private System.Windows.Forms.GroupBox grp_CustomizedBKImage;
 	}

@@ -284,7 +284,7 @@ namespace ePadvisionTester
 		}
 
 		// Get the serial number GUID of the ePad-vision device
-		private void btn_GetGUISerialNum_Click(object sender, System.EventArgs e)
+		private void btn_GetSerialNumberGUID_Click(object sender, System.EventArgs e)
 		{
 			try { MessageBox.Show(ePadInstance.SerialNumberGUID.ToString(), "ePad-visionTester"); }
 			catch (ePadException)
@@ -1015,7 +1015,7 @@ namespace ePadvisionTester
 			{
 				SignaturePad pad = ePadInstance.SignaturePad;
 				pad.InkEnabled = this.chk_InkEnable.Checked;
-				pad.InkTrail = this.chk_InkTail.Checked;
+				pad.InkTrail = this.chk_InkTrail.Checked;
 				pad.InkRegion = new LCDPixelRange((short)this.num_InkOrgX.Value, (short)this.num_InkOrgY.Value,
 					(short)this.num_InkWidth.Value, (short)this.num_InkHeight.Value);
 				pad.PenWidth = (int)this.num_InkPenWidth.Value;
@@ -1035,7 +1035,7 @@ namespace ePadvisionTester
 			{
 				SignaturePad pad = ePadInstance.SignaturePad;
 				this.chk_InkEnable.Checked = pad.InkEnabled;
-				this.chk_InkTail.Checked = pad.InkTrail;
+				this.chk_InkTrail.Checked = pad.InkTrail;
 				LCDPixelRange region = pad.InkRegion;
 				this.num_InkOrgX.Value = region.X;
 				this.num_InkOrgY.Value = region.Y;

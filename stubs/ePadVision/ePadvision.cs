@@ -18,7 +18,7 @@ namespace Garvoria.ePad.ePadVision
 		public Color DesktopColor = Color.White;
 		public string Calibration = "factory";
 		public bool InkEnabled = true, InkTrail = false;
-		public LCDPixelRange InkRegion = new LCDPixelRange(0, 0, 480, 272);
+		public LCDPixelRange InkRegion = new LCDPixelRange(0, 0, ePadvision.LCDWidth, ePadvision.LCDHeight);
 		public int PenWidth = 1, AutoErase = 0;
 		public Color InkColor = Color.Black, WatermarkColor = Color.White;
 		public bool Unicode = false;

@@ -222,14 +222,7 @@ namespace ePadvisionTester
 
 
 		private void lbl_MarkColor_Click(object sender, System.EventArgs e)
-		{
-			ColorDialog dlg = new ColorDialog();
-			dlg.ShowHelp = true;
-			dlg.AnyColor = true;
-			dlg.Color = lbl_MarkColor.BackColor;
-			if ( dlg.ShowDialog() == DialogResult.OK )
-			{ lbl_MarkColor.BackColor = dlg.Color ; }
-		}
+		{ PickColor(lbl_MarkColor); }
 
 		private void num_WidgetSizeHeight_ValueChanged(object sender, System.EventArgs e)
 		{

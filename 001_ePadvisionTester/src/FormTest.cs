@@ -252,11 +252,7 @@ namespace ePadvisionTester
 					// OverflowException for out-of-range values. Every failure, including device
 					// errors, ends in the same GUID message.
 					Guid guid = new Guid(this.txt_CustomizedBKImageGUID.Text);
-					LCDPixelRange dimens = new LCDPixelRange();
-					dimens.X = (short)this.num_BKImageX.Value;
-					dimens.Y = (short)this.num_BKImageY.Value;
-					dimens.Width = (short)this.num_DrawImageWidth.Value;
-					dimens.Height = (short)this.num_DrawImageHeight.Value;
+					LCDPixelRange dimens = ImageRange();
 					this.ePadInstance.SignaturePad.SetCustomizedBackgroundImage(guid, dimens, _imageData);
 				}
 				catch (Exception)

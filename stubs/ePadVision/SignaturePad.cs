@@ -149,8 +149,7 @@ namespace Garvoria.ePad.Services
 		internal void PenSample(PenSample s)
 		{
 			Settings c = _pad.Current;
-			LCDPixelRange r = c.InkRegion;
-			if (c.InkEnabled && PenData != null && s.X >= r.X && s.X < r.X + r.Width && s.Y >= r.Y && s.Y < r.Y + r.Height)
+			if (c.InkEnabled && PenData != null && c.InkRegion.Contains(s.X, s.Y))
 				PenData(this, new PenDataEventArgs(s.X, s.Y, s.Touch));
 		}
 	}

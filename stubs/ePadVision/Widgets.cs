@@ -167,8 +167,7 @@ namespace Garvoria.ePad.Services
 			for (int i = _widgets.Count - 1; i >= 0; i--)
 			{
 				Widget w = _widgets[i];
-				LCDPixelRange r = w.Range;
-				if (w.Visible && w.Enabled && x >= r.X && x < r.X + r.Width && y >= r.Y && y < r.Y + r.Height) return w;
+				if (w.Visible && w.Enabled && w.Range.Contains(x, y)) return w;
 			}
 			return null;
 		}

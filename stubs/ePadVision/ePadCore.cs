@@ -28,14 +28,14 @@ namespace Garvoria.ePad.ePadCore
 	{
 		public short X, Y, Width, Height;
 
-		public LCDPixelRange() { }
-
 		public LCDPixelRange(short x, short y, short width, short height)
 		{
 			X = x; Y = y; Width = width; Height = height;
 		}
 
 		internal LCDPixelRange Copy() { return new LCDPixelRange(X, Y, Width, Height); }
+
+		internal bool Contains(int x, int y) { return x >= X && x < X + Width && y >= Y && y < Y + Height; }
 
 		public override string ToString()
 		{
